@@ -1,0 +1,7 @@
+namespace Ralnero.Core
+{
+    public interface IImportFileFolderWatcher
+    {
+        void AddNewImportDetected(Delegates.VoidTakingStringDelegate del);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Ralnero.Core
+{
+    [Serializable]
+    [XmlInclude(typeof(System.Windows.Media.Color))]
+    [XmlInclude(typeof(PortalCredentials))]
+    [XmlInclude(typeof(SyncLocation[]))]
+    public class KeyValue
+    {
+        public string Key { get; set; }
+
+        public object Value { get; set; }
+
+        public KeyValue(string key, object value)
+        {
+            Key = key;
+            Value = value;
+        }
+
+        public KeyValue() {}
+    }
+}

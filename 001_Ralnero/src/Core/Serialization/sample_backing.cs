@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Ralnero.Core.Serialization {
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="sample_backing", IsNullable=false)]
+    [System.Serializable()]
+    public class sample_backing {
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="id", DataType="ID")]
+        public string __id;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="comment", DataType="string")]
+        public string __comment;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlTextAttribute(DataType="string")]
+        public string __Value;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string id {
+            get {
+                return this.__id;
+            }
+            set {
+                this.__id = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string comment {
+            get {
+                return this.__comment;
+            }
+            set {
+                this.__comment = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string Value {
+            get {
+                return this.__Value;
+            }
+            set {
+                this.__Value = value;
+            }
+        }
+    }
+}

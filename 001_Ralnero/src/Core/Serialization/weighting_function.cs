@@ -1,0 +1,81 @@
+namespace Ralnero.Core.Serialization {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="weighting_function", IsNullable=false)]
+    [System.Serializable()]
+    public class weighting_function {
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="id", DataType="ID")]
+        public string __id;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="name", DataType="string")]
+        public string __name;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value", DataType="string")]
+        public string __value;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="comment", DataType="string")]
+        public string __comment;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlTextAttribute(DataType="string")]
+        public string __Value;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string id {
+            get {
+                return this.__id;
+            }
+            set {
+                this.__id = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string name {
+            get {
+                return this.__name;
+            }
+            set {
+                this.__name = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string value {
+            get {
+                return this.__value;
+            }
+            set {
+                this.__value = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string comment {
+            get {
+                return this.__comment;
+            }
+            set {
+                this.__comment = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string Value {
+            get {
+                return this.__Value;
+            }
+            set {
+                this.__Value = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralnero.Device
+{
+    using System;
+
+    public class MeasurementSetWrapperReceivedArgs : EventArgs
+    {
+        public IXRMeasurementSetWrapper MeasurementSet { get; set; }
+    }
+}

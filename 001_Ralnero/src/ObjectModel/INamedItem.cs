@@ -1,0 +1,8 @@
+namespace Ralnero.ObjectModel
+{
+    public interface INamedItem
+    {
+        string Name { get; }
+        string ToString();
+    }
+}

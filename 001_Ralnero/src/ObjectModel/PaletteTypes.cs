@@ -1,0 +1,14 @@
+using Ralnero.UI.ObjectModel;
+
+namespace Ralnero.ObjectModel
+{
+    public enum PaletteTypes
+    {
+        System,
+        RelationsPalette,
+        SearchResult,
+        Device,
+        Image,
+        User
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralnero.ObjectModel
+{
+    public delegate void PatchIndexesAddedEventHandler(object sender, PatchIndexesAddedEventArgs e);
+    public delegate void PatchIndexesRemovedEventHandler(object sender, PatchIndexesRemovedEventArgs e);
+
+}

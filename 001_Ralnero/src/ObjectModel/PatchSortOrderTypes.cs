@@ -1,0 +1,11 @@
+namespace Ralnero.ObjectModel
+{
+    public enum PatchSortOrderTypes
+    {
+        Default,
+        Name,
+        Category,
+        Luminance,
+        Similarity
+    }
+}

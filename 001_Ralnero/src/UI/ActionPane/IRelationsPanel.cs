@@ -1,0 +1,9 @@
+using Ralnero.UI.DataBind;
+
+namespace Ralnero.UI.ActionPane
+{
+    public interface IRelationsPanel
+    {
+        RelationModes GetCurrentlyVisibleRelationMode();
+    }
+}

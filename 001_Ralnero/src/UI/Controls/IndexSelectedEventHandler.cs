@@ -1,0 +1,4 @@
+namespace Ralnero.UI.Controls
+{
+    public delegate void IndexSelectedEventHandler(object sender, IndexSelectedEventArgs e);
+}

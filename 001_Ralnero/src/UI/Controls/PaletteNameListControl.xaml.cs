@@ -1,0 +1,10 @@
+namespace Ralnero.UI.Controls {
+    /// <summary>
+    ///     Interaction logic for PaletteNameListControl.xaml
+    /// </summary>
+    public partial class PaletteNameListControl {
+        public PaletteNameListControl() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Ralnero.Core.Delegates;
+
+namespace Ralnero.UI.Core
+{
+    public interface IFocusManager
+    {
+        event VoidTakingBoolDelegate FocusChanged;
+        bool IsFocused { get; }
+    }
+}

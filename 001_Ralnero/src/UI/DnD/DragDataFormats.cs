@@ -1,0 +1,11 @@
+namespace Ralnero.UI.DnD
+{
+    public enum DragDataFormats
+    {
+        Unrecognized,
+        PatchData,
+        ItemData,
+        FileData
+
+    }
+}
