@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using System;
 
 namespace Ralnero.Device

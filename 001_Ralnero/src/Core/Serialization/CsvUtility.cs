@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Media;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.Core.ThreadUtilities;
 using Ralnero.ObjectModel;
 

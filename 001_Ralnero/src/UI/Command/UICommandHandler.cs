@@ -10,7 +10,7 @@
 using System.Windows;
 using System.Windows.Input;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.UI.Core;
 using Ralnero.UI.Dialogs;
 

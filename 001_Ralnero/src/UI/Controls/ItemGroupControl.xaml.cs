@@ -14,7 +14,7 @@ using Ralnero.UI.Command;
 using Ralnero.UI.ObjectModel;
 using Ralnero.UI.DataBind;
 using Ralnero.UI.DnD;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.ObjectModel;
 
 namespace Ralnero.UI.Controls

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Forms;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.ObjectModel;
 using Ralnero.UI.Dialogs;
 

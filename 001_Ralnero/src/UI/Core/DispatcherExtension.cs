@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Threading;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 
 namespace Ralnero.UI.Core
 {

@@ -1,4 +1,4 @@
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 
 namespace Ralnero.UI.Core
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Threading;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.ObjectModel;
 using Ralnero.Properties;
 using Ralnero.UI.ObjectModel;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using Ralnero.Activation;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.Properties;
 using Ralnero.UI.Core;
 using Ralnero.UI.DataBind;

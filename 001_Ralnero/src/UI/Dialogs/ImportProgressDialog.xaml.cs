@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.UI.FiestaSkinControls;
 
 namespace Ralnero.UI.Dialogs

@@ -5,7 +5,7 @@ using System.Windows;
 
 using Ralnero.Core;
 using Ralnero.ObjectModel;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.Properties;
 using Ralnero.UI.Core;
 using System.ComponentModel;

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Ralnero.Core;
-using Ralnero.Core.Delegates;
+using static Ralnero.Core.Delegates;
 using Ralnero.Properties;
 using Ralnero.UI.Core;
 using Ralnero.UI.Controls;
