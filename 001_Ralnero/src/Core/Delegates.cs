@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using Ralnero.Settings;
+using Ralnero.Properties;
 
 namespace Ralnero.Core
 {

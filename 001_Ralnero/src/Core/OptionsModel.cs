@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using Ralnero.Device;
 using System.IO;
 using System.Linq;
-using Ralnero.Core.Helpers;
+using Ralnero.Core;
 
 namespace Ralnero.Core
 {

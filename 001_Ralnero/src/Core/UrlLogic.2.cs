@@ -1,5 +1,5 @@
 using System.Globalization;
-using Ralnero.Core.Helpers;
+using Ralnero.Core;
 
 namespace Ralnero.Core
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Ralnero.ObjectModel;
-using Ralnero.ObjectModel.Core;
+using Ralnero.ObjectModel;
 using Ralnero.Properties;
 
 namespace Ralnero.Core.Relations

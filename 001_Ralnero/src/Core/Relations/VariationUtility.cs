@@ -7,9 +7,9 @@
  * palette.
  */
 using System.Collections.Generic;
-using Ralnero.Core.Calibration;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
-using Ralnero.Core.Exceptions;
+using Ralnero.Core;
 using Ralnero.Core.Serialization;
 using Ralnero.Properties;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Media;
 using static Ralnero.Core.Delegates;
-using Ralnero.Core.ThreadUtilities;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
 
 namespace Ralnero.Core.Serialization

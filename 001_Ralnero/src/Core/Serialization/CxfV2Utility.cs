@@ -3,7 +3,7 @@ using System.IO.Compression;
 using com.privilio.v2;
 using Ralnero.ObjectModel;
 using Ralnero.Properties;
-using Ralnero.ObjectModel.Core;
+using Ralnero.ObjectModel;
 using System.Windows.Media;
 
 namespace Ralnero.Core.Serialization

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Input;
 using Ralnero.Device;
-using Ralnero.Settings;
+using Ralnero.Properties;
 
 namespace Ralnero.UI.Command
 {

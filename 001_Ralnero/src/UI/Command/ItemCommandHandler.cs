@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Input;
 using Ralnero.Core;
-using Ralnero.Exceptions;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
 using Ralnero.Properties;
 using Ralnero.UI.Command;

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Ralnero.ObjectModel;
-using Ralnero.UI.Globals;
+using Ralnero.Core;
 using Ralnero.UI.ObjectModel;
 using Ralnero.UI;
 

@@ -2,9 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Ralnero.Core;
-using Ralnero.Core.UI;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
-using Ralnero.Core.Globals;
+using Ralnero.Core;
 
 namespace Ralnero.UI.Core
 {

@@ -1,9 +1,9 @@
 using Ralnero.Core;
-using Ralnero.Core.Globals;
-using Ralnero.Core.UI;
-using Ralnero.Core.UILogic;
+using Ralnero.Core;
+using Ralnero.Core;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
-using Ralnero.SpectrumColor;
+using Ralnero.Core;
 using Ralnero.UI.Core;
 using System;
 using System.Collections.Generic;

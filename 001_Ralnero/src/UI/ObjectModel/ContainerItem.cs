@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 using System.Windows.Media.Imaging;
 
 using System.ComponentModel;
-using Ralnero.Core.Globals;
+using Ralnero.Core;
 using Ralnero.ObjectModel;
 
 namespace Ralnero.UI.ObjectModel

@@ -6,7 +6,7 @@ namespace Ralnero.UI.Printing
     using System.Windows.Documents;
     using System.Windows.Media;
     using Ralnero.Core;
-    using Ralnero.Core.ExtensionMethods;
+    using Ralnero.Core;
     using Ralnero.ObjectModel;
     using Ralnero.UI.Converters;
     using Ralnero.UI.Controls;
