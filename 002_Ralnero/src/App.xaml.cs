@@ -199,7 +199,7 @@ namespace Ralnero
 
             // merge default resource dict and global resource dict
             var defaultResources = new ResourceDictionary
-                                       {Source = new Uri("/RalneroLib;;;Component/UI/Resources/Xaml/Default.xaml", UriKind.Relative)};
+                                       {Source = new Uri("/RalneroLib;component/UI/Resources/Xaml/Default.xaml", UriKind.Relative)};
             app.Resources.MergedDictionaries.Add(defaultResources);
 
             // create main window - need it before splash runs in case it uses localization methods
