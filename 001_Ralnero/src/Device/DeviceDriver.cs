@@ -12,7 +12,6 @@ using Ralnero.ObjectModel;
 
 namespace Ralnero.Device
 {
-    public delegate void MeasurementSetReceivedDelegate(object sender, MeasurementSetReceivedArgs e);
 
     public class DeviceDriver : IDeviceDriver, IDisposable
     {
