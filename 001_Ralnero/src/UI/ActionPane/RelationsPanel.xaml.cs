@@ -5,7 +5,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Threading;
 using Ralnero.UI.DataBind;
-using Ralnero.UI.DragDrop;
+using Ralnero.UI.DnD;
 
 namespace Ralnero.UI.ActionPane
 {

@@ -10,7 +10,7 @@ using Ralnero.UI.Command;
 using Ralnero.UI.Core;
 using Ralnero.UI.DataBind;
 using Ralnero.UI.ObjectModel;
-using Ralnero.UI.View;
+using Ralnero.UI.Controls;
 
 namespace Ralnero.UI.Command
 {

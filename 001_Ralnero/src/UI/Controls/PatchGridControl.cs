@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Ralnero.UI.Command;
-using Ralnero.UI.Command.PaletteCommands;
+using Ralnero.UI.Command;
 using Ralnero.UI.DnD;
 using Ralnero.ObjectModel;
 using Ralnero.UI.ObjectModel;
-using Ralnero.UI.Properties;
+using Ralnero.Properties;
 using Ralnero.UI.Dialogs;
-using Ralnero.UI.ViewModel;
+using Ralnero.UI.DataBind;
 using System.Windows.Input;
 using Ralnero.ObjectModel;
 

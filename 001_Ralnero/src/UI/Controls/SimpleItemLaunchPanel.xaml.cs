@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using Ralnero.UI.Docking;
-using Ralnero.UI.Resources.Localization;
+using Ralnero.UI.Core;
+using Ralnero.Properties;
 
 namespace Ralnero.UI.Controls
 {

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows;
 using Ralnero.Core;
 using Ralnero.Core.Delegates;
-using Ralnero.UI.FiestaSkinControls;
+using Ralnero.UI.Controls;
 
 namespace Ralnero.UI.Dialogs
 {
