@@ -161,7 +161,7 @@ namespace Ralnero
                     {
                         Log.InfoFormat("Adding path {0} to import queue via startup args", arg);
                     }
-                    var importTrayFolder = new CoreFactory().CreateFileUtility().GetSpecialRalneroFolder(SpecialRalneroFolder.ImportTray);
+                    var importTrayFolder = new CoreFactory().CreateFileUtility().GetSpecialRalneroFolder(SpecialRalneroFolder.FolderWatcherDropBox);
                     ImportFileFolderWatcher.AddToImportQueue(arg, importTrayFolder);
                 }
             }
