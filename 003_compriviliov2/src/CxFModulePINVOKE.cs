@@ -79,7 +79,7 @@ class CxFModulePINVOKE {
   }
 
   protected class SWIGStringHelper {
-    public delegate IntPtr SWIGStringDelegate([MarshalAs(UnmanagedType.LPWStr)] string message);
+    public delegate IntPtr SWIGStringDelegate([MarshalAs(UnmanagedType.LPUTF8Str)] string message);
     static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
 
     [DllImport(LIB, EntryPoint="SWIGRegisterStringCallback_CxFModule")]
@@ -96,6 +96,10 @@ class CxFModulePINVOKE {
   }
 
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  // Explicit, so the helpers above register their callbacks before the first native call.
+  static CxFModulePINVOKE() {
+  }
 
   [DllImport(LIB, EntryPoint="CSharp_AxisType_assign_AxisValueChoice")]
   public static extern IntPtr AxisType_assign_AxisValueChoice(HandleRef jarg1, HandleRef jarg2);
