@@ -1,4 +1,5 @@
 using System.Windows.Media.Imaging;
+using Ralnero.ObjectModel;
 using Ralnero.Properties;
 using Ralnero.UI.Core;
 using Ralnero.UI.ObjectModel;

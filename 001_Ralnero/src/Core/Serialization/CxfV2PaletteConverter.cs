@@ -26,9 +26,9 @@ namespace Ralnero.Core.Serialization
             public const string tags = "tags";
         }
     
-        private const DeviceFilterType.Eenum_DeviceFilterType PREF_DEVICE_FILTER = DeviceFilterType.Eenum_DeviceFilterType.AVERAGE;
+        private const DeviceFilterType.Eenum_DeviceFilterType PREF_DEVICE_FILTER = DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None;
         private const bool PREF_DEVICE_POLARIZATION = false;
-        private const SpectrumType.Eenum_SpectrumType PREF_DEVICE_SPECTRUM_TYPE = SpectrumType.Eenum_SpectrumType.REFLECTANCE;
+        private const SpectrumType.Eenum_SpectrumType PREF_DEVICE_SPECTRUM_TYPE = SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance;
         private const double PREF_GEOMETRY_ANGLE = 45.0;
 
         private const string HTML_NAME = "HTML";
@@ -571,13 +571,13 @@ namespace Ralnero.Core.Serialization
         private void CheckColorSpecTristimulus(ColorSpaceSpecificationSpectrumTristimulusType colorSpec)
         {
             CheckColorSpecSpectrum(colorSpec);
-            if (colorSpec.IlluminationOptions.Illuminant.getenum_Illuminant() != Illuminant.Eenum_Illuminant.D65)
+            if (colorSpec.IlluminationOptions.Illuminant.getenum_Illuminant() != Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D65)
             {
-                SetLastImportWarning(Resources.CxF_Warning_Wrong_Illuminant, Illuminant.Eenum_Illuminant.D65.ToString());
+                SetLastImportWarning(Resources.CxF_Warning_Wrong_Illuminant, Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D65.ToString());
             }
-            if (colorSpec.getenum_FieldOfView() != ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.TWODEG)
+            if (colorSpec.getenum_FieldOfView() != ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.EFieldOfView__FieldOfView_2_Degree)
             {
-                SetLastImportWarning(Resources.CxF_Warning_Wrong_FoV, ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.TWODEG.ToString());
+                SetLastImportWarning(Resources.CxF_Warning_Wrong_FoV, ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.EFieldOfView__FieldOfView_2_Degree.ToString());
             }
         }
 
@@ -600,17 +600,17 @@ namespace Ralnero.Core.Serialization
 
         private void CheckColorSpecSpectrum(ColorSpaceSpecificationSpectrumType colorSpec)
         {
-            if (colorSpec.DeviceFilter.getenum_DeviceFilterType() != DeviceFilterType.Eenum_DeviceFilterType.AVERAGE)
+            if (colorSpec.DeviceFilter.getenum_DeviceFilterType() != DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None)
             {
-                SetLastImportWarning(Resources.CxF_Warning_Wrong_Device_Filter_Type, DeviceFilterType.Eenum_DeviceFilterType.AVERAGE.ToString());
+                SetLastImportWarning(Resources.CxF_Warning_Wrong_Device_Filter_Type, DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None.ToString());
             }
             if (colorSpec.DevicePolarization.DevicePolarization != false)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Device_Polarization, false.ToString());
             }
-            if (colorSpec.Spectrum.getenum_SpectrumType() != SpectrumType.Eenum_SpectrumType.REFLECTANCE)
+            if (colorSpec.Spectrum.getenum_SpectrumType() != SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance)
             {
-                SetLastImportWarning(Resources.CxF_Warning_Wrong_Spectrum_Type, SpectrumType.Eenum_SpectrumType.REFLECTANCE.ToString());
+                SetLastImportWarning(Resources.CxF_Warning_Wrong_Spectrum_Type, SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance.ToString());
             }
         }
 

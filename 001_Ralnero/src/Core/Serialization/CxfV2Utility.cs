@@ -11,8 +11,8 @@ namespace Ralnero.Core.Serialization
 	public class CxfV2Utility
 	{
 		private readonly AppLevelModel _appLevelModel;
-		public const Illuminant.Eenum_Illuminant PREF_ILLUMINANT = Illuminant.Eenum_Illuminant.Eenum_Illuminant__D50_2;  // Our default is for D50 and 2 degree observers.
-		public const ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView PREF_FIELD_OF_VIEW = ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.Eenum_FieldOfView__2; 
+		public const Illuminant.Eenum_Illuminant PREF_ILLUMINANT = Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D50;  // Our default is for D50 and 2 degree observers.
+		public const ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView PREF_FIELD_OF_VIEW = ColorSpaceSpecificationSpectrumTristimulusType.Eenum_FieldOfView.EFieldOfView__FieldOfView_2_Degree; 
 
 		public CxfV2Utility(AppLevelModel appLevelModel)
 		{
@@ -144,7 +144,7 @@ namespace Ralnero.Core.Serialization
 			AssertNoLmxError(csRgb.set_Red(srgbR / 255d));
 			AssertNoLmxError(csRgb.set_Green(srgbG / 255d));
 			AssertNoLmxError(csRgb.set_Blue(srgbB / 255d));
-			csRgb.setenum_ColorDepth(ColorSpaceRGBType.Eenum_ColorDepth.Eenum_ColorDepth__8);
+			csRgb.setenum_ColorDepth(ColorSpaceRGBType.Eenum_ColorDepth.EColorDepth__ColorDepth_8);
 
 			// CxF requires a ColorSpecification node within the RGB node, and we have to assign it an empty Nil element.
 			// They want formally specified color data, which we don't have for this generic RGB notion.
@@ -179,7 +179,7 @@ namespace Ralnero.Core.Serialization
 			AssertNoLmxError(csSRgb.set_Red(srgbR / 255d));
 			AssertNoLmxError(csSRgb.set_Green(srgbG / 255d));
 			AssertNoLmxError(csSRgb.set_Blue(srgbB / 255d));
-			csSRgb.setenum_ColorDepth(ColorSpaceSRGBType.Eenum_ColorDepth.Eenum_ColorDepth__8);
+			csSRgb.setenum_ColorDepth(ColorSpaceSRGBType.Eenum_ColorDepth.EColorDepth__ColorDepth_8);
 
 			// CxF requires a ColorSpecification node within the RGB node, and we have to assign it an empty Nil element.
 			// They want formally specified color data, which we don't have for this generic RGB notion.
@@ -246,7 +246,7 @@ namespace Ralnero.Core.Serialization
 		/// /// <param name="throwException">Should we throw an exception?</param>
 		public virtual void AssertNoLmxError(elmx_error resultCode, bool throwException)
 		{
-			if(resultCode != elmx_error.Eelmx_error__OK)
+			if(resultCode != elmx_error.ELMX_OK)
 			{
 				if(throwException)
 					throw new ApplicationException(string.Format(Resources.CxF_Error_LMX_Error, Enum.GetName(typeof(elmx_error), resultCode)));
