@@ -55,7 +55,7 @@ namespace Ralnero.Core.Serialization
             colorSpace = GetSupportedDefaultColorSpace(dataSectionData.data_format.field_infoCollection, colorSpace);
             int indexOfFirstChannel = GetIndexOfFirstChannel(dataSectionData.data_format.field_infoCollection, colorSpace);
 
-            foreach (var tr in dataSectionData.table.trCollection)
+            foreach (tr tr in dataSectionData.table.trCollection)
             {
                 var patch = new Patch();
                 palette.Patches.Add(patch);

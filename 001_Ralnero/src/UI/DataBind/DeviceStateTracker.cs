@@ -214,7 +214,7 @@ namespace Ralnero.UI.DataBind
       get
       {
         return
-          _deviceDriver.CalibrationStatus == XRCalibrationStatus.Uninitialized
+          _deviceDriver.CalibrationStatus == XRCalibrationStatus.NotCalibrated
           && !_deviceDriver.IsDeviceReadyToCalibrate && !_deviceDriver.IsDeviceInReflAndEmissiveMode;
       }
     }
@@ -224,7 +224,7 @@ namespace Ralnero.UI.DataBind
       get
       {
         return
-          _deviceDriver.CalibrationStatus == XRCalibrationStatus.Uninitialized
+          _deviceDriver.CalibrationStatus == XRCalibrationStatus.NotCalibrated
           && !_deviceDriver.IsDeviceReadyToCalibrate && _deviceDriver.IsDeviceInReflAndEmissiveMode;
       }
     }
@@ -234,7 +234,7 @@ namespace Ralnero.UI.DataBind
       get
       {
         return
-          _deviceDriver.CalibrationStatus == XRCalibrationStatus.Uninitialized
+          _deviceDriver.CalibrationStatus == XRCalibrationStatus.NotCalibrated
           && _deviceDriver.IsDeviceReadyToCalibrate;
       }
     }

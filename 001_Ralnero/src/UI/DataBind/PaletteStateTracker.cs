@@ -63,7 +63,7 @@ namespace Ralnero.UI.DataBind
             {
                 if (_userPalettes == null)
                 {
-                    _userPalettes = new SynchronizedPaletteList(new Core.CoreFactory().CreatePaletteWatcher());
+                    _userPalettes = new SynchronizedPaletteList(new Ralnero.Core.CoreFactory().CreatePaletteWatcher());
                 }
 
                 return _userPalettes;

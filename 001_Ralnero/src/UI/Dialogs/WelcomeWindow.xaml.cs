@@ -49,7 +49,7 @@ namespace Ralnero.UI.Dialogs
             InitializeComponent();
             // The title comes from a new AppLevelModel instance, separate from the one in the
             // window's resources that drives the links.
-            _welcomeLabel.Content = string.Format(Resources.WELCOME_TO_LABEL, new AppLevelModel().Title);
+            _welcomeLabel.Content = string.Format(Properties.Resources.WELCOME_TO_LABEL, new AppLevelModel().Title);
             CreateDynamicHelpLinks();
         }
 
@@ -65,16 +65,16 @@ namespace Ralnero.UI.Dialogs
             // level throws, so the window cannot be constructed for it.
             if (appLevelModel.IsAppLevelCreate)
             {
-                AddHelpLinkListItem(Resources.HELP_LINK_Getting_CREATE, BuildHyperlinkHandler("GS_index"));
-                AddHelpLinkListItem(Resources.HELP_LINK_Creating, BuildHyperlinkHandler("CP_32bfirstpalette"));
-                AddHelpLinkListItem(Resources.HELP_LINK_Using, BuildHyperlinkHandler("CP_d16synchronize"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Getting_CREATE, BuildHyperlinkHandler("GS_index"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Creating, BuildHyperlinkHandler("CP_32bfirstpalette"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Using, BuildHyperlinkHandler("CP_d16synchronize"));
             }
             else if (appLevelModel.IsAppLevelDesign)
             {
-                AddHelpLinkListItem(Resources.HELP_LINK_Getting_DESIGN, BuildHyperlinkHandler("GS_index"));
-                AddHelpLinkListItem(Resources.HELP_LINK_Creating, BuildHyperlinkHandler("CP_32bfirstpalette"));
-                AddHelpLinkListItem(Resources.HELP_LINK_Using, BuildHyperlinkHandler("CP_d16synchronize"));
-                AddHelpLinkListItem(Resources.HELP_LINK_Making, BuildHyperlinkHandler("BM_index"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Getting_DESIGN, BuildHyperlinkHandler("GS_index"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Creating, BuildHyperlinkHandler("CP_32bfirstpalette"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Using, BuildHyperlinkHandler("CP_d16synchronize"));
+                AddHelpLinkListItem(Properties.Resources.HELP_LINK_Making, BuildHyperlinkHandler("BM_index"));
             }
             else
             {
