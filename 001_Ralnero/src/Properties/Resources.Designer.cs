@@ -239,6 +239,12 @@ namespace Ralnero.Properties {
             }
         }
         
+        public static string CxF_Purpose {
+            get {
+                return ResourceManager.GetString("CxF_Purpose", resourceCulture);
+            }
+        }
+        
         public static string CxF_Warning_Wrong_Device_Filter_Type {
             get {
                 return ResourceManager.GetString("CxF_Warning_Wrong_Device_Filter_Type", resourceCulture);

@@ -26,7 +26,7 @@ namespace Ralnero.Core.Serialization
             {
                 _cxfUtility.AssertNoLmxError(doc.loadFile(filePath));
                 PaletteType cxfPalette = doc.get_Palette(0);
-                var palette = new BridgePalette { Name = cxfPalette.PaletteName };
+                var palette = new BridgePalette { Name = cxfPalette.get_PaletteName() };
                 for (uint i = 0; i < cxfPalette.size_ColorSet(); i++)
                 {
                     ColorSetType cxfColorSet = cxfPalette.get_ColorSet(i);
@@ -41,24 +41,24 @@ namespace Ralnero.Core.Serialization
 
         private BridgePatch ConvertColorToPatch(ColorType cxfColor)
         {
-            var patch = new BridgePatch { Name = cxfColor.ColorName };
+            var patch = new BridgePatch { Name = cxfColor.get_ColorName() };
             var colorSpaceDict = new Dictionary<sg_ColorSpace.elmx_chosen, sg_ColorSpace>();
             for (uint k = 0; k < cxfColor.size_ColorSpace(); k++)
             {
                 sg_ColorSpace cs = cxfColor.get_ColorSpace(k);
                 colorSpaceDict[cs.getchosen()] = cs;
             }
-            if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceCIELab))
+            if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceCIELab))
             {
-                ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.ColorSpaceCIELab].ColorSpaceCIELab;
-                patch.SetLab(cieLab.L, cieLab.A, cieLab.B);
+                ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.EColorSpaceCIELab].get_ColorSpaceCIELab();
+                patch.SetLab(cieLab.get_L(), cieLab.get_A(), cieLab.get_B());
                 _patchColorConverter.SetSpectralValuesFromLab(patch);
             }
-            if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceCMYK))
+            if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceCMYK))
             {
-                ColorSpaceCMYKType cmyk = colorSpaceDict[sg_ColorSpace.elmx_chosen.ColorSpaceCMYK].ColorSpaceCMYK;
-                patch.SetCmyk(Convert.ToByte(cmyk.Cyan), Convert.ToByte(cmyk.Magenta),
-                    Convert.ToByte(cmyk.Yellow), Convert.ToByte(cmyk.Black));
+                ColorSpaceCMYKType cmyk = colorSpaceDict[sg_ColorSpace.elmx_chosen.EColorSpaceCMYK].get_ColorSpaceCMYK();
+                patch.SetCmyk(Convert.ToByte(cmyk.get_Cyan()), Convert.ToByte(cmyk.get_Magenta()),
+                    Convert.ToByte(cmyk.get_Yellow()), Convert.ToByte(cmyk.get_Black()));
             }
             return patch;
         }

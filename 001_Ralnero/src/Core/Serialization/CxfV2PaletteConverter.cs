@@ -75,7 +75,7 @@ namespace Ralnero.Core.Serialization
             {
                 PaletteType cxfPalette = doc.get_Palette(i);
                 //assign the palette.name to the palette 
-                Palette palette = _objectModelFactory.CreatePalette(cxfPalette.PaletteName, paletteType);
+                Palette palette = _objectModelFactory.CreatePalette(cxfPalette.get_PaletteName(), paletteType);
                 palettes.Add(palette);
                 ConvertCxfPaletteToPalette(cxfPalette, palette);
                 ConvertCxfPatchesToPatches(cxfPalette, palette);
@@ -187,7 +187,7 @@ namespace Ralnero.Core.Serialization
         {
             _cxfUtility.AssertNoLmxError(paletteType.append_ColorSet());
             ColorSetType cxfColorSet = paletteType.back_ColorSet();
-            _cxfUtility.AssertNoLmxError(cxfColorSet.set_ColorSetName(paletteType.PaletteName));
+            _cxfUtility.AssertNoLmxError(cxfColorSet.set_ColorSetName(paletteType.get_PaletteName()));
             _cxfUtility.AssertNoLmxError(cxfColorSet.append_ChangeHistory(paletteType.get_ChangeHistory(0)));
             AddColorSetColorSpecs(cxfColorSet, retainOriginalSrgbAndHtmlPatchColors);
             foreach (Patch patch in patches)
@@ -347,14 +347,14 @@ namespace Ralnero.Core.Serialization
             uint count = cxfPalette.size_ChangeHistory();
             if (count >= (index + 1))
 	        {
-                return Convert.ToDateTime(cxfPalette.get_ChangeHistory(index).as_string);    
+                return Convert.ToDateTime(cxfPalette.get_ChangeHistory(index).get_as_string());    
 	        }
             return DateTime.Now;
         }
     
         private void ConvertCxfPaletteToPalette(PaletteType cxfPalette, Palette palette)
         {
-            palette.PaletteId = GetUniquePaletteId(cxfPalette.isset_UniqueID(), cxfPalette.UniqueID);
+            palette.PaletteId = GetUniquePaletteId(cxfPalette.isset_UniqueID(), cxfPalette.get_UniqueID());
             palette.CreatedDate = GetChangeHistoryDateByIndex(cxfPalette, 0);
             palette.ModifiedDate = GetChangeHistoryDateByIndex(cxfPalette, 1);
             bool foundCurrentCols = false;
@@ -362,8 +362,8 @@ namespace Ralnero.Core.Serialization
             for (uint i = 0; i < cxfPalette.size_CustomAttribute(); i++)
             {
                 CustomAttributeType attribute = cxfPalette.get_CustomAttribute(i);
-                int valueAsInt = attribute.ValueChoice.IntegerValue;
-                switch (attribute.Name.ToLower())
+                int valueAsInt = attribute.get_ValueChoice().get_IntegerValue();
+                switch (attribute.get_Name().ToLower())
                 {
                     case PaletteAttributes.synched:
                         palette.IsSynchronized = Convert.ToBoolean(valueAsInt);
@@ -383,7 +383,7 @@ namespace Ralnero.Core.Serialization
                         foundCurrentCols = true;
                         break;
                     case PaletteAttributes.bridgepalettes:
-                        string bridgePaletteCsv = attribute.ValueChoice.StringValue;
+                        string bridgePaletteCsv = attribute.get_ValueChoice().get_StringValue();
                         string[] splitBridgePalettes = bridgePaletteCsv.Split(',');
                         string[] bridgePalettes = new string[splitBridgePalettes.Length];
                         for (int j = 0; j < splitBridgePalettes.Length; j++)
@@ -431,14 +431,14 @@ namespace Ralnero.Core.Serialization
                         colorSpaceDict.Add(cs.getchosen(), cs);
                     }
 
-                    if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceSpectral))
+                    if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceSpectral))
                     {
-                        ColorSpaceSpectralType spectralCS = colorSpaceDict[sg_ColorSpace.elmx_chosen.ColorSpaceSpectral].ColorSpaceSpectral;
+                        ColorSpaceSpectralType spectralCS = colorSpaceDict[sg_ColorSpace.elmx_chosen.EColorSpaceSpectral].get_ColorSpaceSpectral();
                         uint numReflectances = spectralCS.size_ReflectancePoint();
                         patch.SpectralValues = new double[36]; //for 380-730
                         int destIdx = 0;
                         //If there are 1 or more reflectance points not starting at 380 then find out how many to pad
-                        int startingWavelength = (int)spectralCS.get_ReflectancePoint(0).Wavelength;
+                        int startingWavelength = (int)spectralCS.get_ReflectancePoint(0).get_Wavelength();
                         int numberOfValueToPadInFront = Math.Min(patch.SpectralValues.Length, Math.Max(0, (startingWavelength - 380) / 10));
                         for (int padCount = 0; padCount < numberOfValueToPadInFront; padCount++)
                         { 
@@ -448,12 +448,12 @@ namespace Ralnero.Core.Serialization
                         for (uint sourceIdx = 0; sourceIdx < numReflectances; sourceIdx++)
                         {
                             ReflectancePointType reflPoint = spectralCS.get_ReflectancePoint(sourceIdx);
-                            if (reflPoint.Wavelength < 380)
+                            if (reflPoint.get_Wavelength() < 380)
                             {
                                 //if wavelength is less than 380 then don't include in patch and continue to next point
                                 continue;
                             }
-                            if (reflPoint.Wavelength > 730)
+                            if (reflPoint.get_Wavelength() > 730)
                             {
                                 //wavelength is greater than 730 then don't include in the patch and continue to next point
                                 continue;
@@ -463,7 +463,7 @@ namespace Ralnero.Core.Serialization
                                 //all 36 values (380-730) are filled, further points are not included in the patch
                                 break;
                             }
-                            patch.SpectralValues[destIdx++] = reflPoint.ReflectancePointType;
+                            patch.SpectralValues[destIdx++] = reflPoint.get_ReflectancePointType();
                         }
                         for (int padCount = destIdx; padCount < 36; padCount++)
                         { 
@@ -471,17 +471,17 @@ namespace Ralnero.Core.Serialization
                         }
                         _patchColorConverter.SetPatchColorsFromSpectral(patch);
                         //Override to lab if found
-                        if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceCIELab))
+                        if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceCIELab))
                         {
-                            ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.ColorSpaceCIELab].ColorSpaceCIELab;
-                            patch.SetLab(cieLab.L, cieLab.A, cieLab.B);
+                            ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.EColorSpaceCIELab].get_ColorSpaceCIELab();
+                            patch.SetLab(cieLab.get_L(), cieLab.get_A(), cieLab.get_B());
                             _patchColorConverter.SetCentroidAndNameFromLab(patch);
                         }
                     }
-                    else if(colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceCIELab))
+                    else if(colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceCIELab))
                     {
-                        ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.ColorSpaceCIELab].ColorSpaceCIELab;
-                        patch.SetLab(cieLab.L, cieLab.A, cieLab.B);
+                        ColorSpaceCIELabType cieLab = colorSpaceDict[sg_ColorSpace.elmx_chosen.EColorSpaceCIELab].get_ColorSpaceCIELab();
+                        patch.SetLab(cieLab.get_L(), cieLab.get_A(), cieLab.get_B());
                         _patchColorConverter.SetPatchColorsFromLab(patch);                        
                     }
                     else
@@ -502,16 +502,16 @@ namespace Ralnero.Core.Serialization
         private static void CheckForSrgbAndHtmlData(Palette palette, Patch patch, IDictionary<sg_ColorSpace.elmx_chosen, sg_ColorSpace> data)
         {
             //if HTML exists in patch store it else store the SRGB to be used later
-            if (data.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceSRGB) && data.ContainsKey(sg_ColorSpace.elmx_chosen.ColorSpaceGeneric))
+            if (data.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceSRGB) && data.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceGeneric))
             {
-                ColorSpaceGenericType genericColorSpace = data[sg_ColorSpace.elmx_chosen.ColorSpaceGeneric].ColorSpaceGeneric;
-                if (genericColorSpace.Name == HTML_NAME && genericColorSpace.size_Axis() > 0 &&
-                genericColorSpace.get_Axis(0).AxisName == HTML_NAME)
+                ColorSpaceGenericType genericColorSpace = data[sg_ColorSpace.elmx_chosen.EColorSpaceGeneric].get_ColorSpaceGeneric();
+                if (genericColorSpace.get_Name() == HTML_NAME && genericColorSpace.size_Axis() > 0 &&
+                genericColorSpace.get_Axis(0).get_AxisName() == HTML_NAME)
                 {
-                    ColorSpaceSRGBType srgbColorSpace = data[sg_ColorSpace.elmx_chosen.ColorSpaceSRGB].ColorSpaceSRGB;
-                    patch.SetSrgb(Convert.ToByte(srgbColorSpace.Red * 255), Convert.ToByte(srgbColorSpace.Green * 255), Convert.ToByte(srgbColorSpace.Blue * 255));
+                    ColorSpaceSRGBType srgbColorSpace = data[sg_ColorSpace.elmx_chosen.EColorSpaceSRGB].get_ColorSpaceSRGB();
+                    patch.SetSrgb(Convert.ToByte(srgbColorSpace.get_Red() * 255), Convert.ToByte(srgbColorSpace.get_Green() * 255), Convert.ToByte(srgbColorSpace.get_Blue() * 255));
                     AxisType axis = genericColorSpace.get_Axis(0);
-                    patch.Html = axis.AxisValueChoice.AxisStringValue;
+                    patch.Html = axis.get_AxisValueChoice().get_AxisStringValue();
                     palette.RetainOriginalSrgbAndHtmlPatchColors = true;
                 }
             }
@@ -522,16 +522,16 @@ namespace Ralnero.Core.Serialization
             //only a warning, not a check
             if (colorSet.isset_CollectionColorSpaceSpecification())
             {
-                CollectionColorSpaceSpecificationType colorSpecCollection = colorSet.CollectionColorSpaceSpecification;
+                CollectionColorSpaceSpecificationType colorSpecCollection = colorSet.get_CollectionColorSpaceSpecification();
                 if (colorSpecCollection.isset_ColorSpaceSpecificationSpectrumTristimulus())
                 {
-                    ColorSpaceSpecificationSpectrumTristimulusType tristimulusColorSpace = colorSpecCollection.ColorSpaceSpecificationSpectrumTristimulus;
+                    ColorSpaceSpecificationSpectrumTristimulusType tristimulusColorSpace = colorSpecCollection.get_ColorSpaceSpecificationSpectrumTristimulus();
                     CheckColorSpecTristimulus(tristimulusColorSpace);
                     colorSpecFoundTristimulus = true;
                 }
                 if (colorSpecCollection.isset_ColorSpaceSpecificationSpectrumSpectral())
                 {
-                    ColorSpaceSpecificationSpectrumSpectralType spectralColorSpace = colorSpecCollection.ColorSpaceSpecificationSpectrumSpectral;
+                    ColorSpaceSpecificationSpectrumSpectralType spectralColorSpace = colorSpecCollection.get_ColorSpaceSpecificationSpectrumSpectral();
                     CheckColorSpecSpectral(spectralColorSpace);
                     colorSpecFoundSpectral = true;
                 }
@@ -546,16 +546,16 @@ namespace Ralnero.Core.Serialization
                 sg_ColorSpace colorSpace = cxfColor.get_ColorSpace(l);
                 switch(colorSpace.getchosen())
                 {
-                    case sg_ColorSpace.elmx_chosen.ColorSpaceCIELab:
-                        ColorSpaceSpecificationSpectrumTristimulus tristimulusColorSpace = colorSpace.ColorSpaceCIELab.ColorSpaceSpecificationSpectrumTristimulus;
+                    case sg_ColorSpace.elmx_chosen.EColorSpaceCIELab:
+                        ColorSpaceSpecificationSpectrumTristimulus tristimulusColorSpace = colorSpace.get_ColorSpaceCIELab().get_ColorSpaceSpecificationSpectrumTristimulus();
                         if (!tristimulusColorSpace.isnil_ColorSpaceSpecificationSpectrumTristimulus())
                         {
                             CheckColorSpecTristimulus(tristimulusColorSpace);
                             colorSpecFoundTristimulus = true;
                         }
                         break;
-                    case sg_ColorSpace.elmx_chosen.ColorSpaceSpectral:
-                        ColorSpaceSpecificationSpectrumSpectral spectralColorSpace = colorSpace.ColorSpaceSpectral.ColorSpaceSpecificationSpectrumSpectral;
+                    case sg_ColorSpace.elmx_chosen.EColorSpaceSpectral:
+                        ColorSpaceSpecificationSpectrumSpectral spectralColorSpace = colorSpace.get_ColorSpaceSpectral().get_ColorSpaceSpecificationSpectrumSpectral();
                         if (!spectralColorSpace.isnil_ColorSpaceSpecificationSpectrumSpectral())
                         {
                             CheckColorSpecSpectral(spectralColorSpace);
@@ -571,7 +571,7 @@ namespace Ralnero.Core.Serialization
         private void CheckColorSpecTristimulus(ColorSpaceSpecificationSpectrumTristimulusType colorSpec)
         {
             CheckColorSpecSpectrum(colorSpec);
-            if (colorSpec.IlluminationOptions.Illuminant.getenum_Illuminant() != Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D65)
+            if (colorSpec.get_IlluminationOptions().get_Illuminant().getenum_Illuminant() != Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D65)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Illuminant, Illuminant.Eenum_Illuminant.EIlluminant__Illuminant_D65.ToString());
             }
@@ -592,7 +592,7 @@ namespace Ralnero.Core.Serialization
         private void CheckColorSpecSpectral(ColorSpaceSpecificationSpectrumSpectralType colorSpec)
         {
             CheckColorSpecSpectrum(colorSpec);
-            if (colorSpec.GeometryChoice.Angle != PREF_GEOMETRY_ANGLE)
+            if (colorSpec.get_GeometryChoice().get_Angle() != PREF_GEOMETRY_ANGLE)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Geometry_Angle, PREF_GEOMETRY_ANGLE.ToString());
             }
@@ -600,15 +600,15 @@ namespace Ralnero.Core.Serialization
 
         private void CheckColorSpecSpectrum(ColorSpaceSpecificationSpectrumType colorSpec)
         {
-            if (colorSpec.DeviceFilter.getenum_DeviceFilterType() != DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None)
+            if (colorSpec.get_DeviceFilter().getenum_DeviceFilterType() != DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Device_Filter_Type, DeviceFilterType.Eenum_DeviceFilterType.EDeviceFilterType__Filter_None.ToString());
             }
-            if (colorSpec.DevicePolarization.DevicePolarization != false)
+            if (colorSpec.get_DevicePolarization().get_DevicePolarization() != false)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Device_Polarization, false.ToString());
             }
-            if (colorSpec.Spectrum.getenum_SpectrumType() != SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance)
+            if (colorSpec.get_Spectrum().getenum_SpectrumType() != SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance)
             {
                 SetLastImportWarning(Resources.CxF_Warning_Wrong_Spectrum_Type, SpectrumType.Eenum_SpectrumType.ESpectrumType__Spectrum_Reflectance.ToString());
             }
@@ -617,7 +617,7 @@ namespace Ralnero.Core.Serialization
         private void SetPatchStringBasedFields(Patch patch, ColorType cxfColor)
         {
             //The color-name is the standard way of setting the name of a color
-            string colorName = cxfColor.ColorName;
+            string colorName = cxfColor.get_ColorName();
             if (!string.IsNullOrEmpty(colorName))
             {
                 patch.Name = colorName;
@@ -626,8 +626,8 @@ namespace Ralnero.Core.Serialization
             for (uint i = 0; i < cxfColor.size_CustomAttribute(); i++)
             {
                 CustomAttributeType attribute = cxfColor.get_CustomAttribute(i);
-                string stringValue = attribute.ValueChoice.StringValue;
-                switch (attribute.Name)
+                string stringValue = attribute.get_ValueChoice().get_StringValue();
+                switch (attribute.get_Name())
                 {
                     case ColorAttributes.category:
                         patch.Category = stringValue;
@@ -697,7 +697,7 @@ namespace Ralnero.Core.Serialization
                 for (uint i = (palette.size_CustomAttribute() - 1); i > -1 && i < palette.size_CustomAttribute(); i--)
                 {
                     CustomAttributeType attribute = palette.get_CustomAttribute(i);
-                    if (attribute.Name == PaletteAttributes.bridgepalettes)
+                    if (attribute.get_Name() == PaletteAttributes.bridgepalettes)
                     {
                         palette.delete_CustomAttribute(i);
                         break;

@@ -56,19 +56,19 @@ namespace Ralnero.Core.Serialization
 		public virtual c_datetime ConvertDotNetDate(DateTime dotNetDate)
 		{
 			c_datetime cDate = new c_datetime();
-			cDate.year = (uint)dotNetDate.Year;
-			cDate.month = (uint)dotNetDate.Month;
-			cDate.day = (uint)dotNetDate.Day;
-			cDate.hours = (uint)dotNetDate.Hour;
-			cDate.mins = (uint)dotNetDate.Minute;
-			cDate.secs = (float)dotNetDate.Second;
+			cDate.set_year(dotNetDate.Year);
+			cDate.set_month((uint)dotNetDate.Month);
+			cDate.set_day((uint)dotNetDate.Day);
+			cDate.set_hours((uint)dotNetDate.Hour);
+			cDate.set_mins((uint)dotNetDate.Minute);
+			cDate.set_secs((float)dotNetDate.Second);
 			TimeSpan utcOffset = TimeZone.CurrentTimeZone.GetUtcOffset(dotNetDate);
 
 			// CXF wants the utcOffset to be split into largest whole hour (plus or minus from directionality of offset) and remaining minutes.
 			// I.e., -0:30 would be (0, 30) and 9.5 would be (9, 30). I.e., they always want the offset minutes to be positive. CxF COM objects
 			// won't let you save an offset into offset_mins spot unless the offset hour position is set.
 			if(utcOffset.Hours == 0)
-				cDate.is_utc = true;
+				cDate.set_is_utc(true);
 			else
 				cDate.set_offset(utcOffset.Hours, (uint)utcOffset.Minutes);
 
