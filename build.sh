@@ -3,4 +3,6 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 gcc -shared -fPIC -o stubs/cxf/libCxF2_native.so stubs/cxf/cxf.c
+dotnet build 002_Ralnero/Ralnero.csproj
+dotnet build 004_WebServiceProxy/WebServiceProxy.csproj
 dotnet test tests/Ralnero.Tests/Ralnero.Tests.csproj
