@@ -18,6 +18,8 @@ namespace Ralnero.Stubs
     {
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Backend = "urn:backend";
+        static readonly XNamespace CxfNamespace = "http://colorexchangeformat.com/CxF2";
+        static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
         private readonly HttpListener _listener = new HttpListener();
         private readonly XDocument _data;
@@ -102,18 +104,31 @@ namespace Ralnero.Stubs
             context.Response.Close();
         }
 
-        // The palettes whose name or tags hold the word, as a CxF document.
+        // The palettes whose name or tags hold the word, as a CxF document laid out as the CxF stand-in
+        // (stubs/cxf) writes one: each palette with its name and one colour set of Lab colours, measured
+        // with no filter and no polarization, as reflectance, under D65 with the 2 degree observer
+        // (enumerations written as their numbers: 1, 0, 1, 6, 1).
         private string Search(string word)
         {
             var found = _data.Root.Elements("palette").Where(p =>
                 ((string)p.Attribute("name") + " " + (string)p.Attribute("tags")).Split(' ')
                     .Any(w => w.Equals(word.Trim(), StringComparison.OrdinalIgnoreCase)));
-            var cxf = new XElement("CxF",
-                found.Select(p => new XElement("Palette", new XAttribute("Name", (string)p.Attribute("name")),
-                    p.Elements("patch").Select(c => new XElement("Patch", new XAttribute("Name", (string)c.Attribute("name")),
-                        new XElement("ColorCIELab", new XElement("L", (string)c.Attribute("L")),
-                            new XElement("A", (string)c.Attribute("a")), new XElement("B", (string)c.Attribute("b"))))))));
+            var cxf = Cxf("CxF", new XAttribute(XNamespace.Xmlns + "xsi", Xsi),
+                found.Select(p => Cxf("Palette", Cxf("PaletteName", (string)p.Attribute("name")),
+                    Cxf("ColorSet", Cxf("CollectionColorSpaceSpecification", Cxf("ColorSpaceSpecificationSpectrumTristimulus",
+                            Cxf("DeviceFilter", Cxf("DeviceFilterType", 1)), Cxf("DevicePolarization", Cxf("DevicePolarization", 0)),
+                            Cxf("Spectrum", Cxf("SpectrumType", 1)), Cxf("IlluminationOptions", Cxf("Illuminant", Cxf("Illuminant", 6))),
+                            Cxf("FieldOfView", 1))),
+                        p.Elements("patch").Select(c => Cxf("Color", Cxf("ColorName", (string)c.Attribute("name")),
+                            Cxf("ColorSpace", Cxf("ColorSpaceCIELab", Cxf("L", (string)c.Attribute("L")),
+                                Cxf("A", (string)c.Attribute("a")), Cxf("B", (string)c.Attribute("b")),
+                                Cxf("ColorSpaceSpecificationSpectrumTristimulus", new XAttribute(Xsi + "nil", "true"))))))))));
             return new XDeclaration("1.0", "utf-8", null) + cxf.ToString();
+        }
+
+        private static XElement Cxf(string name, params object[] content)
+        {
+            return new XElement(CxfNamespace + name, content);
         }
 
         // 1 and a stored file when accepted; -1 (authentication problem) without credentials, -2 for no CxF.

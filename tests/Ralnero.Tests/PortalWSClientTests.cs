@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using com.privilio.v2;
 using Ralnero.PortalWS;
 using Xunit;
 
@@ -38,12 +39,29 @@ namespace Ralnero.Tests
         [Fact]
         public void SemanticSearchReturnsMatchingPalettes()
         {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".cxf");
             using (StartStub(out string address))
             {
-                string cxf = CreateClient(address).SemanticSearch("red");
-                Assert.Contains("Autumn Red", cxf);
-                Assert.DoesNotContain("Sea Blue", cxf);
+                // as WebServiceProxy writes the last-search file
+                System.IO.File.WriteAllText(path, CreateClient(address).SemanticSearch("red"));
             }
+            // read as CxfV2PaletteConverter.ConvertFromFile reads it
+            using (CxF doc = new CxF())
+            {
+                Assert.Equal(elmx_error.ELMX_OK, doc.loadFile(path));
+                Assert.Equal(1u, doc.size_Palette());
+                PaletteType palette = doc.get_Palette(0);
+                Assert.Equal("Autumn Red", palette.get_PaletteName());
+                ColorSetType colorSet = palette.get_ColorSet(0);
+                Assert.True(colorSet.get_CollectionColorSpaceSpecification().isset_ColorSpaceSpecificationSpectrumTristimulus());
+                Assert.Equal(2u, colorSet.size_Color());
+                ColorType color = colorSet.get_Color(1);
+                Assert.Equal("Rust", color.get_ColorName());
+                Assert.Equal(sg_ColorSpace.elmx_chosen.EColorSpaceCIELab, color.get_ColorSpace(0).getchosen());
+                ColorSpaceCIELabType lab = color.get_ColorSpace(0).get_ColorSpaceCIELab();
+                Assert.Equal(new[] { 38.7, 36.4, 40.3 }, new[] { lab.get_L(), lab.get_A(), lab.get_B() });
+            }
+            System.IO.File.Delete(path);
         }
 
         [Fact]
