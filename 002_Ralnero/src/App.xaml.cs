@@ -343,7 +343,8 @@ namespace Ralnero
             }
             catch
             {
-                // ignore exceptions
+                // the main window stays hidden when the activation check fails
+                _errorOccurred = true;
             }
         }
 
