@@ -13,6 +13,12 @@ namespace Ralnero.UI.Dialogs
         private Size _originalSize;
         private Point _startingPoint;
 
+        public SkinnedToolWindow()
+        {
+            // the skin in Default.xaml is keyed by this type, so every window deriving from it takes that style
+            SetResourceReference(StyleProperty, typeof(SkinnedToolWindow));
+        }
+
         public override void OnApplyTemplate()
         {
             base.OnApplyTemplate();
