@@ -14,6 +14,11 @@ namespace Ralnero.UI.Core
     {
         private readonly CoreFactory _coreFactory = new CoreFactory();
 
+        /// <summary>
+        /// The one & only BrowsePaletteLauncher, which keeps the browse windows
+        /// </summary>
+        private static IBrowsePaletteLauncher _browsePaletteLauncher;
+
         public virtual PaletteItemBuilder CreatePaletteItemBuilder(Dispatcher dispatcher)
         {
             return new PaletteItemBuilder(new DispatcherWrapper(dispatcher), _coreFactory.CreateFileUtility(),
@@ -34,7 +39,11 @@ namespace Ralnero.UI.Core
 
         public virtual IBrowsePaletteLauncher CreateBrowsePaletteLauncher()
         {
-            return new BrowsePaletteLauncher(new DataBindFactory().CreateItemStateTracker(), FocusManager.CreateFocusManager());
+            if (_browsePaletteLauncher == null)
+            {
+                _browsePaletteLauncher = new BrowsePaletteLauncher(new DataBindFactory().CreateItemStateTracker(), FocusManager.CreateFocusManager());
+            }
+            return _browsePaletteLauncher;
         }
 
         public virtual IDialogShower CreateDialogShower()
