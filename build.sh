@@ -17,6 +17,8 @@ cp "$ICC/default_rgb.icc" "$OUT/Resources/Profiles/RGB.icm"
 cp "$ICC/default_cmyk.icc" "$OUT/Resources/Profiles/CMYK.icm"
 cp "$ICC/default_gray.icc" "$OUT/Resources/Profiles/Grayscale.icc"
 cp "$ICC/ps_cmyk.icc" "$OUT/Resources/Profiles/Soft Proofing/ps_cmyk.icc"
+gcc -shared -fPIC -o "$OUT/XRiteDevice.dll" stubs/device/xrdevice.c
+gcc -shared -fPIC -o "$OUT/XRPrintLib.dll" stubs/print/xrprint.c
 dotnet build 002_Ralnero/Ralnero.csproj
 dotnet build 004_WebServiceProxy/WebServiceProxy.csproj
 dotnet test tests/Ralnero.Tests/Ralnero.Tests.csproj
