@@ -82,8 +82,8 @@ namespace Ralnero.Tests
             using (StartStub(out string address))
             {
                 IPortalWSClient client = CreateClient(address);
-                Assert.True(client.CheckUpdatesAvailable("full", "2.0.9"));
-                Assert.False(client.CheckUpdatesAvailable("full", "2.1.0"));
+                Assert.True(client.CheckUpdatesAvailable("create", "1.0.0.0"));
+                Assert.False(client.CheckUpdatesAvailable("create", "1.1.0"));
             }
         }
     }
