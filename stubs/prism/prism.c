@@ -687,11 +687,11 @@ static double unit(int space)
     return space == XR_RGB || space == XR_GRAY || space == XR_HSV || space == XR_HLS || space == XR_YCB ? 255 : 1;
 }
 
-static cmsHPROFILE open_profile(const char *path)
+/* the profile at a local path, or NULL; the path is freed */
+static cmsHPROFILE open_profile(char *path)
 {
-    char *local = local_path(path);
-    cmsHPROFILE p = local ? cmsOpenProfileFromFile(local, "r") : NULL;
-    free(local);
+    cmsHPROFILE p = path ? cmsOpenProfileFromFile(path, "r") : NULL;
+    free(path);
     return p;
 }
 
@@ -751,9 +751,7 @@ void *XRProfileFromPathCreate(XRUniString *path, int *status)
 {
     if (!licensed(status))
         return NULL;
-    char *u = unistring_to_utf8(path, 1);
-    cmsHPROFILE p = u ? cmsOpenProfileFromFile(u, "r") : NULL;
-    free(u);
+    cmsHPROFILE p = open_profile(unistring_to_utf8(path, 1));
     if (!p)
         *status = XR_ERR_FILE;
     return p;
@@ -768,9 +766,7 @@ void *XRDisplayProfileGetWithMonitorIndex(int displayIndex, int *status)
         *status = XR_ERR_ARGUMENT;
         return NULL;
     }
-    char *path = default_display_profile();
-    cmsHPROFILE p = path ? cmsOpenProfileFromFile(path, "r") : NULL;
-    free(path);
+    cmsHPROFILE p = open_profile(default_display_profile());
     if (!p)
         *status = XR_ERR_FILE;
     return p;
@@ -884,12 +880,10 @@ void *XRVarianceCreateEngine(const double *spectral1, const double *spectral2, d
         *status = XR_ERR_ARGUMENT;
         return NULL;
     }
-    char *lab_path = unistring_to_utf8(labProfile, 1), *device_path = unistring_to_utf8(deviceProfile, 1);
-    cmsHPROFILE lab = lab_path ? cmsOpenProfileFromFile(lab_path, "r") : NULL;
-    cmsHPROFILE device = device_path ? cmsOpenProfileFromFile(device_path, "r") : NULL;
+    cmsHPROFILE lab = open_profile(unistring_to_utf8(labProfile, 1));
+    cmsHPROFILE device = open_profile(unistring_to_utf8(deviceProfile, 1));
     cmsHPROFILE profiles[3] = { lab, device, lab };
     cmsHTRANSFORM shown = lab && device && cmsGetColorSpace(lab) == cmsSigLabData ? chain(profiles, 3, renderingIntents) : NULL;
-    free(lab_path), free(device_path);
     if (lab) cmsCloseProfile(lab);
     if (device) cmsCloseProfile(device);
     Variance *v = shown ? malloc(sizeof(Variance) + *mixSteps * sizeof *v->spectra) : NULL;
@@ -1089,7 +1083,7 @@ int XRExtractColorsFromImage(XRUniString *pathToImage, double *labOut, int *stat
     if (source && cmsGetColorSpace(source) != kinds[kind])
         cmsCloseProfile(source), source = NULL;
     if (ok && !source)
-        source = open_profile(generic_profiles[kind]);
+        source = open_profile(local_path(generic_profiles[kind])); /* a copy of the stored local path */
     TIFFClose(tif);
     if (!ok || !source) {
         free(picked);
