@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 OUT=002_Ralnero/bin/Debug/net48
 mkdir -p "$OUT"
 gcc -shared -fPIC -o stubs/cxf/libCxF2_native.so stubs/cxf/cxf.c
-gcc -shared -fPIC -o "$OUT/CxF2_native.dll" stubs/cxf/cxf.c
+gcc -shared -fPIC -o "$OUT/libCxF2_native.so" stubs/cxf/cxf.c
 gcc -shared -fPIC -o stubs/registration/libRegistrationProcessor.so stubs/registration/registration.c
 gcc -shared -fPIC -o "$OUT/CMDongleWrapper.dll" stubs/dongle/dongle.c
 # the Prism colour engine stand-in, and the ICC profiles the program opens, from Debian's libgs-common
