@@ -211,17 +211,25 @@ static double delta_e2000(XRColorCoord3D x, XRColorCoord3D y, double kL, double 
     return sqrt(l * l + c * c + h * h + rt * c * h);
 }
 
-/* Lab of a spectrum under the named illuminant and observer; 0 with *status set when not possible */
-static int spectral_to_lab(const double *refl, const char *illuminant, int observer, int start, int end, int delta,
-                           double lab[3], int *status)
+/* 1 when a spectrum can be seen under the illuminant column and observer; 0 with *status set when not */
+static int spectral_args(const double *refl, int column, int observer, int start, int end, int delta, int *status)
 {
-    int column = cie_illuminant(illuminant);
     if (!licensed(status))
         return 0;
     if (!refl || column < 0 || (observer != 2 && observer != 10) || delta <= 0 || end < start) {
         *status = XR_ERR_ARGUMENT;
         return 0;
     }
+    return 1;
+}
+
+/* Lab of a spectrum under the named illuminant and observer; 0 with *status set when not possible */
+static int spectral_to_lab(const double *refl, const char *illuminant, int observer, int start, int end, int delta,
+                           double lab[3], int *status)
+{
+    int column = cie_illuminant(illuminant);
+    if (!spectral_args(refl, column, observer, start, end, delta, status))
+        return 0;
     cie_spectral_to_lab(refl, (end - start) / delta + 1, start, delta, column, observer, lab);
     return 1;
 }
@@ -277,12 +285,8 @@ XRColorCoord3D XRConvertSpectralToSrgbWrapper(const double *refl, const char *il
     static const double d65[3] = { 0.95047, 1.0, 1.08883 };
     double xyz[3], white[3], cone[3], adapted[3], rgb[3] = { 0, 0, 0 };
     int column = cie_illuminant(illuminant);
-    if (!licensed(status))
+    if (!spectral_args(refl, column, observer, start, end, delta, status))
         return coord(rgb);
-    if (!refl || column < 0 || (observer != 2 && observer != 10) || delta <= 0 || end < start) {
-        *status = XR_ERR_ARGUMENT;
-        return coord(rgb);
-    }
     int n = (end - start) / delta + 1;
     cie_spectral_to_xyz(refl, n, start, delta, column, observer, xyz);
     cie_spectral_to_xyz(NULL, n, start, delta, column, observer, white);
