@@ -5,7 +5,6 @@ cd "$(dirname "$0")"
 # the program's build output, where the native stand-ins go under the names the code imports
 OUT=002_Ralnero/bin/Debug/net48
 mkdir -p "$OUT"
-gcc -shared -fPIC -o stubs/cxf/libCxF2_native.so stubs/cxf/cxf.c
 gcc -shared -fPIC -o "$OUT/libCxF2_native.so" stubs/cxf/cxf.c
 gcc -shared -fPIC -o stubs/registration/libRegistrationProcessor.so stubs/registration/registration.c
 gcc -shared -fPIC -o "$OUT/CMDongleWrapper.dll" stubs/dongle/dongle.c

@@ -7,7 +7,7 @@
  * The document is written as CxF XML (one element per member) and read back by a small parser of
  * that subset. Strings come in as UTF-8 and go back as BSTRs made by the wrapper's string callback;
  * load and save report failures as elmx_error codes.
- * Build: gcc -shared -fPIC -o stubs/cxf/libCxF2_native.so stubs/cxf/cxf.c
+ * Build: gcc -shared -fPIC -o "$OUT/libCxF2_native.so" stubs/cxf/cxf.c
  */
 #include <stdio.h>
 #include <stdlib.h>
