@@ -34,7 +34,7 @@ namespace Ralnero.Core.Adobe
         public virtual double[] GetLchValuesFromAdobe(double[] colorCoordinates)
         {                        
             double L = colorCoordinates[2] * 100;
-            double a = colorCoordinates[1] * 255 - 128;
+            double a = colorCoordinates[1] * 100;
             double b = colorCoordinates[0] * LCH_MAX_H_VALUE;                                   
             return new[] { L, a, b };            
         }        
