@@ -62,6 +62,9 @@ namespace Ralnero.Core {
 
         public virtual string CreateDiskThumbnailForExtraction(string imagePath) {
             var originalImage = CreateImage(imagePath, true);
+            if (originalImage == null) {
+                throw new InvalidOperationException("The image could not be loaded: " + imagePath);
+            }
 
             var encoder = new TiffBitmapEncoder();
             encoder.Frames.Add(BitmapFrame.Create(originalImage));
