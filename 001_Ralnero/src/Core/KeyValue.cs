@@ -7,6 +7,7 @@ namespace Ralnero.Core
     [XmlInclude(typeof(System.Windows.Media.Color))]
     [XmlInclude(typeof(PortalCredentials))]
     [XmlInclude(typeof(SyncLocation[]))]
+    [XmlInclude(typeof(Ralnero.Device.DeviceModes))]
     public class KeyValue
     {
         public string Key { get; set; }
