@@ -114,8 +114,7 @@ namespace Ralnero.Core
 
 		public static double TruncateWithMultiplier(double value, int multiplier)
 		{
-			int iTemp = (int)(value * multiplier);
-			return (double)iTemp / multiplier;
+			return Math.Truncate(value * multiplier) / multiplier;
 		}
 
 		public static double Truncate(double value, int iDigits)
