@@ -62,7 +62,9 @@ namespace Ralnero.Core
 
         public object Clone()
         {
-            return this.MemberwiseClone(); // does a "shallow copy". If at any time you change Options to support complex types (e.g., object graph types like arrays), make this a complete copy!
+            OptionsData copy = (OptionsData)this.MemberwiseClone(); // does a "shallow copy". If at any time you change Options to support complex types (e.g., object graph types like arrays), make this a complete copy!
+            copy._optionsMap = (Hashtable)_optionsMap.Clone();
+            return copy;
         }
     }
 }
