@@ -77,7 +77,8 @@ namespace Ralnero.Core
 			Palette palette = sender as Palette;
 			if (!palette.IsSynchronized && e.PropertyName != "IsSynchronized")
 			{
-				// The palette is not synchronized, so no changes are required for this event.
+				// The palette is not synchronized, so only the stored name is kept current for this event.
+				_oldPaletteInformationDict[palette.PaletteId].Name = palette.Name;
 				return;
 			}
 
