@@ -32,6 +32,10 @@ namespace Ralnero.Core {
                 this._searchProcess.Kill();
             }
 
+            if (this._searchProcess != null) {
+                this._searchProcess.Dispose();
+            }
+
             this._searchProcess = new Process();
 
             var searchProgramFilename = this._fileUtility.GetFileRelativeToApp("WebServiceProxy.exe");
