@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Ralnero.ObjectModel;
 
@@ -49,9 +50,9 @@ namespace Ralnero.Core.Serialization
                 Name = columns[patchNameIndex]
             };
             patch.SetLab(
-                Convert.ToDouble(columns[labFirstColumnIndex++]),
-                Convert.ToDouble(columns[labFirstColumnIndex++]),
-                Convert.ToDouble(columns[labFirstColumnIndex])
+                Convert.ToDouble(columns[labFirstColumnIndex++], CultureInfo.InvariantCulture),
+                Convert.ToDouble(columns[labFirstColumnIndex++], CultureInfo.InvariantCulture),
+                Convert.ToDouble(columns[labFirstColumnIndex], CultureInfo.InvariantCulture)
                 );
             patch.SetCmyk(
                 Convert.ToByte(columns[cmykFirstColumnIndex++]),
