@@ -61,9 +61,9 @@ namespace Ralnero.Core.Serialization
                     byte b;
                     try
                     {
-                        r = Byte.Parse(parts[1].Trim().Substring(0, 3));
-                        g = Byte.Parse(parts[3].Trim().Substring(0, 3));
-                        b = Byte.Parse(parts[5].Trim().Substring(0, 3));
+                        r = Byte.Parse(parts[1].Trim().Substring(0, Math.Min(3, parts[1].Trim().Length)));
+                        g = Byte.Parse(parts[3].Trim().Substring(0, Math.Min(3, parts[3].Trim().Length)));
+                        b = Byte.Parse(parts[5].Trim().Substring(0, Math.Min(3, parts[5].Trim().Length)));
                     }
                     catch (Exception ex)
                     {
