@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Ralnero.ObjectModel;
 
@@ -81,7 +82,7 @@ namespace Ralnero.Core.Serialization
                 {
                     Patch currentPatch = palette.Patches[0];
                     string patchName = currentPatch.Name.Replace("ZENVIRA ", "");
-                    if (char.IsNumber(patchName[0]))
+                    if (patchName.Length > 0 && char.IsNumber(patchName[0]))
                     {
                         break;
                     }
@@ -121,7 +122,7 @@ namespace Ralnero.Core.Serialization
                 currentWavelength += 10;
                 if ((currentWavelength >= 380) && (currentWavelength <= 730))
                 {
-                    double value = Convert.ToDouble(lineValues[i]);
+                    double value = Convert.ToDouble(lineValues[i], CultureInfo.InvariantCulture);
                     patch.SpectralValues[index++] = (expectZeroToOneWavelengths) ? value : value / 100.0;
                 }
             }
