@@ -428,7 +428,7 @@ namespace Ralnero.Core.Serialization
                     for (uint k = 0; k < cxfColor.size_ColorSpace(); k++)
                     {
                         sg_ColorSpace cs = cxfColor.get_ColorSpace(k);
-                        colorSpaceDict.Add(cs.getchosen(), cs);
+                        colorSpaceDict[cs.getchosen()] = cs;
                     }
 
                     if (colorSpaceDict.ContainsKey(sg_ColorSpace.elmx_chosen.EColorSpaceSpectral))
@@ -486,7 +486,7 @@ namespace Ralnero.Core.Serialization
                     }
                     else
                     {
-                        throw new ApplicationException(string.Format(Resources.CxF_Error_No_Valid_Colorspace, patch.Name));
+                        throw new ApplicationException(string.Format(Resources.CxF_Error_No_Valid_Colorspace, cxfColor.get_ColorName()));
                     }
 
                     CheckForSrgbAndHtmlData(palette, patch, colorSpaceDict);
