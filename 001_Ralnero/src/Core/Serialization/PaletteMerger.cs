@@ -160,7 +160,7 @@ namespace Ralnero.Core.Serialization
             }
 
             // If not all srgb patches were handled, the unhandled ones have no corresponding spectral patch.
-            if (handledPatches.Count < srgbPalette.Patches.Count)
+            if (handledPatches.Distinct().Count() < srgbPalette.Patches.Count)
             {
                 foreach (Patch srgbPatch in srgbPatches)
                 {
