@@ -29,7 +29,7 @@ namespace Ralnero.Core.Serialization
         {
             var filename = GetAppDiscoverySpecFilename();
 
-            using (var fs = new FileStream(filename, FileMode.CreateNew))
+            using (var fs = new FileStream(filename, FileMode.Create))
             {
                 _serializer.Serialize(fs, appDiscoverySpecs);
             }
