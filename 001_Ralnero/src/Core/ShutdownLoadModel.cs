@@ -48,6 +48,7 @@ namespace Ralnero.Core
         {
             if (_tracker.UserPalettes.Count == 0)
             {
+                _itemSerializer.Write(_userPalettesRootItem, UserDataFilePath);
                 _fileUtility.DeleteDirectory(_userFolderBackupPath);
 
                 return false;
