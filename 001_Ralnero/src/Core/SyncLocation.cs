@@ -25,7 +25,7 @@ namespace Ralnero.Core
             {
                 return false;
             }
-            return Directory.Equals(other.Directory) && Extension.Equals(other.Extension);
+            return string.Equals(Directory, other.Directory) && string.Equals(Extension, other.Extension);
         }
 
         public override int GetHashCode()
