@@ -15,6 +15,7 @@ namespace Ralnero.Core
         private bool _cancel;
         private bool _running;
         private Thread _workThread;
+        private IAsyncResult _processResult;
 
         public TaskRunner(Dispatcher dispatcher, T task)
         {
@@ -42,13 +43,27 @@ namespace Ralnero.Core
 
                 try
                 {
-                    while (!_workThread.Join(10))
+                    Thread thread;
+                    do
                     {
-                        Thread.Sleep(10);
+                        thread = _workThread;
+                        while (!thread.Join(10))
+                        {
+                            Thread.Sleep(10);
+                        }
+                        if (_dispatcher == null && _processResult != null)
+                        {
+                            _processResult.AsyncWaitHandle.WaitOne();
+                        }
                     }
+                    while (thread != _workThread);
                 }
                 catch { }
 
+                if (_dispatcher == null)
+                {
+                    _cancel = false;
+                }
                 _running = false;
             }
         }
@@ -77,7 +92,7 @@ namespace Ralnero.Core
             }
             else
             {
-                new Delegates.VoidDelegate(Process).BeginInvoke(null, null);
+                _processResult = new Delegates.VoidDelegate(Process).BeginInvoke(null, null);
             }
         }
 
