@@ -145,6 +145,16 @@ namespace Ralnero.Device
             if(!_disposed)
             {
                XRRelease(this._measurementSetPointer);
+                if (_labColorSpacePointer != IntPtr.Zero)
+                {
+                    XRRelease(_labColorSpacePointer);
+                    _labColorSpacePointer = IntPtr.Zero;
+                }
+                if (_spectralColorSpacePointer != IntPtr.Zero)
+                {
+                    XRRelease(_spectralColorSpacePointer);
+                    _spectralColorSpacePointer = IntPtr.Zero;
+                }
                 _disposed = true;
             }
         }
