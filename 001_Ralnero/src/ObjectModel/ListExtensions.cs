@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace Ralnero.ObjectModel
@@ -30,7 +31,7 @@ namespace Ralnero.ObjectModel
             var sb = new StringBuilder();
             for (int i = 0; i < source.Length; i++)
             {
-                sb.Append(source[i]);
+                sb.Append(source[i].ToString(CultureInfo.InvariantCulture));
                 if (i < source.Length - 1)
                 {
                     sb.Append(", ");
