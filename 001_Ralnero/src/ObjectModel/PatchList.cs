@@ -65,9 +65,10 @@ namespace Ralnero.ObjectModel
         {
             _defaultList.Add(patch);
             UpdateSortedList();
-            RaisePatchIndexesAdded(Count - 1, 1);
+            int addedIndex = _sortedList.LastIndexOf(patch);
+            RaisePatchIndexesAdded(addedIndex, 1);
             if (CollectionChanged != null)
-                CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, new List<Patch>() { patch }, Count - 1));
+                CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, new List<Patch>() { patch }, addedIndex));
         }
 
         public virtual void AddRange(IList<Patch> patches)
@@ -263,6 +264,8 @@ namespace Ralnero.ObjectModel
                 }
             }
             IList<int> newIndexes = new List<int>();
+            int newStartIndex = targetIndex;
+            int oldStartIndex = indexesToMove.Count > 0 ? indexesToMove[0] : targetIndex;
             foreach (Patch patch in patchesToMove)
             {
                 _defaultList.Insert(targetIndex, patch);
@@ -270,7 +273,7 @@ namespace Ralnero.ObjectModel
                 targetIndex++;
             }
             UpdateSortedList();
-            if (CollectionChanged != null) CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, patchesToMove, targetIndex, targetIndex));
+            if (CollectionChanged != null) CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, patchesToMove, newStartIndex, oldStartIndex));
             return newIndexes;
         }
 
