@@ -21,6 +21,7 @@ namespace Ralnero.UI.Controls
 		private void OnMouseLeave(object sender, MouseEventArgs e)
 		{
 			UnhighlightLastItem();
+			_lastHitTreeViewItem = null;
 		}
 
 		private void OnPreviewMouseMove(object sender, MouseEventArgs e)
