@@ -908,7 +908,7 @@ namespace Ralnero.UI.Controls
 
         private Canvas GetCanvasFromXamlResouce(bool isForReflection, params object[] substitutions)
         {
-            string itemCanvasXamlString = string.Format(_canvasXamlFormatString, substitutions);
+            string itemCanvasXamlString = string.Format(CultureInfo.InvariantCulture, _canvasXamlFormatString, substitutions);
             using (StringReader strReader = new StringReader(itemCanvasXamlString))
             using (XmlReader xmlReader = XmlReader.Create(strReader))
             {
