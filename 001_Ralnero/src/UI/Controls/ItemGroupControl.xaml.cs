@@ -504,7 +504,10 @@ namespace Ralnero.UI.Controls
 			{
 				DragDrop.DoDragDrop(this, dragData, DragDropEffects.Copy | DragDropEffects.Move);
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				Trace.WriteLine(ex);
+			}
 
 			IsDragging = false;
 
@@ -544,6 +547,16 @@ namespace Ralnero.UI.Controls
 			if (_scrollViewer == null)
 			{
 				_scrollViewer = _itemsTreeView.Template.FindName("PART_ScrollViewer", _itemsTreeView) as ScrollViewer;
+			}
+
+			if (_treeViewItemHeight == -1)
+			{
+				TreeViewItem firstItem = _itemsTreeView.ItemContainerGenerator.ContainerFromIndex(0) as TreeViewItem;
+				if (firstItem == null)
+				{
+					return;
+				}
+				_treeViewItemHeight = firstItem.ActualHeight;
 			}
 
 			double height = _scrollViewer.ActualHeight;
