@@ -49,11 +49,11 @@ namespace Ralnero.UI.Controls
                 _list.Add(value);
             }
             // Only if the start or end values are greater/lesser than existing min/max, then reset the min/max values:
-            if (_minValue > startValue)
+            if (startValue <= endValue && _minValue > startValue)
             {
                 _minValue = startValue;
             }
-            if (_maxValue < endValue)
+            if (startValue <= endValue && _maxValue < endValue)
             {
                 _maxValue = endValue;
             }
