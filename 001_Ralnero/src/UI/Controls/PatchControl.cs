@@ -37,7 +37,7 @@ namespace Ralnero.UI.Controls
             "NumberToDisplay",
             typeof(int),
             typeof(PatchControl),
-            new PropertyMetadata(NO_NUMBER_DISPLAYED));
+            new FrameworkPropertyMetadata(NO_NUMBER_DISPLAYED, FrameworkPropertyMetadataOptions.AffectsRender));
 
         public static DependencyProperty ListenForPatchChangesProperty = DependencyProperty.Register(
             "ListenForPatchChanges",
