@@ -966,12 +966,20 @@ namespace Ralnero.UI.Controls
             get { return _scrollOwner; }
             set
             {
+                if (_scrollOwner != null)
+                {
+                    _scrollOwner.PreviewKeyDown -= OnKeyDown;
+                    _scrollOwner.SizeChanged -= OnScrollOwnerSizeChanged;
+                }
                 _scrollOwner = value;
-                // The value must not be null, since it is dereferenced here. Keys are taken from
+                // The value may be null, in which case no handlers are attached. Keys are taken from
                 // the owner's tunnelling PreviewKeyDown, so OnKeyDown sees them before any element
                 // inside the ScrollViewer handles them.
-                _scrollOwner.PreviewKeyDown += OnKeyDown;
-                _scrollOwner.SizeChanged += OnScrollOwnerSizeChanged;
+                if (_scrollOwner != null)
+                {
+                    _scrollOwner.PreviewKeyDown += OnKeyDown;
+                    _scrollOwner.SizeChanged += OnScrollOwnerSizeChanged;
+                }
             }
         }
         /// <summary>
@@ -1293,9 +1301,9 @@ namespace Ralnero.UI.Controls
         /// <param name="e"></param>
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
-            // Recorded relative to the root of the element tree and later handed to CanStartDrag
+            // Recorded relative to this control and later handed to CanStartDrag
             // as the drag's starting point.
-            _startPoint = e.GetPosition(null);
+            _startPoint = e.GetPosition(this);
         }
         /// <summary>
         /// Handle mouse move: while holding the button, start a drag after moving some distance. Else, pop up patch name.
