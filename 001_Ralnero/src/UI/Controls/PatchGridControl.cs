@@ -81,6 +81,7 @@ namespace Ralnero.UI.Controls
 
 		protected override void OnDragEnter(DragEventArgs e)
 		{
+			this._patchDragAction = PatchGridControl.PatchDragActions.NotAllowed;
 			if(e.Data.GetDataPresent<ItemDragData>())
 			{
 				this.SetPatchDragActionFromItemData(e);
