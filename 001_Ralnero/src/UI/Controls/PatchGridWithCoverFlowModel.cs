@@ -31,6 +31,11 @@ namespace Ralnero.UI.Controls
 
             _view.PatchGridControl.ItemSelected += patchGridControl_ItemSelected;
 
+            if (_lastWatchedPatch != null)
+            {
+                _lastWatchedPatch.PropertyChanged += OnPatchPropertyChanged;
+            }
+
             HandleContentFromCurrentPalette();
         }
 
@@ -43,7 +48,13 @@ namespace Ralnero.UI.Controls
 
             _view.PatchGridControl.ItemSelected -= patchGridControl_ItemSelected;
 
+            if (_lastWatchedPatch != null)
+            {
+                _lastWatchedPatch.PropertyChanged -= OnPatchPropertyChanged;
+            }
+
             UnsubscribeFromPatchListEvents();
+            _lastCoverFlowPalette = null;
         }
 
         private void PaletteStateTracker_PropertyChanged(object sender, PropertyChangedEventArgs e)
