@@ -172,7 +172,7 @@ namespace Ralnero.UI.Core
         {
             var deleg = new VoidReturningBoolDelegate(() => ShowMessageDialog(ownerWindow, caption, text, icon));
 
-            return ownerWindow.Dispatcher.SafeDispatch(deleg);
+            return (ownerWindow != null ? ownerWindow.Dispatcher : System.Windows.Application.Current.Dispatcher).SafeDispatch(deleg);
         }
 
         public virtual void ShowErrorDialog(Window window, Exception ex)
