@@ -19,6 +19,7 @@ namespace Ralnero.UI.Core
         private readonly IProcessUtility _processUtility;
         private readonly IDialogShower _shower;
         private readonly Window _ownerWindow;
+        private Exception _lastCheckException;
 
         public UpdateCheckModel(AppLevelModel appLevelModel, IPortalWSClient portalClient, IUrlLogic urlLogic, IProcessUtility processUtility, IDialogShower shower, Window ownerWindow)
         {
@@ -36,6 +37,7 @@ namespace Ralnero.UI.Core
             {
                 string appLevelUrlAbbreviation = _appLevelModel.AppLevelUrlAbbreviation;
                 string versionNumber = _appLevelModel.VersionNumber;
+                _lastCheckException = null;
                 try
                 {
                     return _portalClient.CheckUpdatesAvailable(appLevelUrlAbbreviation, versionNumber);
@@ -47,6 +49,7 @@ namespace Ralnero.UI.Core
                         Log.Error("AreUpdatesAvailable received exception in calling portal client", exception);
                     }
 
+                    _lastCheckException = exception;
                     return false;
                 }
             }
@@ -57,6 +60,10 @@ namespace Ralnero.UI.Core
             if (AreUpdatesAvailable)
             {
                 LaunchUpdateDownload();
+            }
+            else if (_lastCheckException != null)
+            {
+                _shower.SafeShowMessageDialog(_ownerWindow, Resources.Checking_for_updates, _lastCheckException.Message, MessageBoxImage.Error);
             }
             else
             {
