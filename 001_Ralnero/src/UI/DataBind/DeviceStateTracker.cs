@@ -102,7 +102,7 @@ namespace Ralnero.UI.DataBind
       {
         AddMeasurementSetToPalette(e.Patches, _paletteStateTracker.Palette);
       }
-      if (!IsDeviceCurrentlySelected)
+      if (!IsDeviceCurrentlySelected && _deviceResourcePaletteItem != null)
       {
         AddMeasurementSetToPalette(e.Patches, _deviceResourcePaletteItem.Palette);
       }
