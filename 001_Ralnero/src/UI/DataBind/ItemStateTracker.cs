@@ -136,7 +136,7 @@ namespace Ralnero.UI.DataBind
         /// </value>
         public virtual bool HasTopLevelPalettes
         {
-            get { return TopLevelPalettes != null; }
+            get { return TopLevelPalettes != null && TopLevelPalettes.Count > 0; }
         }
 
         /// <summary>
