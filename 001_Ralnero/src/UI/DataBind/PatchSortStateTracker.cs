@@ -18,6 +18,7 @@ namespace Ralnero.UI.DataBind
         {
             if (e.PropertyName == "Palette")
             {
+                this.NotifyChanged("IsSortEnabled");
                 this.NotifyChanged("CurrentSortOrder");
             }
         }
