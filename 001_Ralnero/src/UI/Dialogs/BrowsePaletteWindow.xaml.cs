@@ -32,6 +32,7 @@ namespace Ralnero.UI.Dialogs
     protected override void OnClosed(System.EventArgs e)
     {
       _windowDragManager.Dispose();
+      base.OnClosed(e);
     }
   }
 }
