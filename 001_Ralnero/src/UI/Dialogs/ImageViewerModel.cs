@@ -136,7 +136,7 @@ namespace Ralnero.UI.Dialogs
 		{
 			get
 			{
-				return (Image.PixelWidth * Image.Format.BitsPerPixel / 8);
+				return ((Image.PixelWidth * Image.Format.BitsPerPixel + 7) / 8);
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace Ralnero.UI.Dialogs
 		public void UpdatePatchFromCoords(double percentX, double percentY)
 		{
 			PixelFormat imagePixelFormat = Image.Format;
-			int x = (int)(percentX * Image.PixelWidth);
+			int x = Math.Min((int)(percentX * Image.PixelWidth), Image.PixelWidth - 1);
 			int y = (int)(Math.Min(percentY, 0.99) * Image.PixelHeight);
 			int index = (y * ImageStride) + (x * (imagePixelFormat.BitsPerPixel / 8));
 			bool isRgbImage = imagePixelFormat.BitsPerPixel >= 24;
