@@ -43,6 +43,7 @@ namespace Ralnero.UI.Dialogs
         protected override void OnClosed(EventArgs e)
         {
             _windowDragManager.Dispose();
+            base.OnClosed(e);
         }
 
         private ImageViewerModel ImageViewerModel
