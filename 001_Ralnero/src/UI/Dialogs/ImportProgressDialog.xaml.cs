@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows;
 using Ralnero.Core;
@@ -40,7 +41,8 @@ namespace Ralnero.UI.Dialogs
         {
             _itemImporter = itemImporter;
             _importingFileTextBlock.Text = _itemImporter.WorkMessage;
-            new VoidDelegate(StartWork).BeginInvoke(null, null);
+            VoidDelegate startWork = new VoidDelegate(StartWork);
+            startWork.BeginInvoke(EndBackgroundWork, startWork);
             Owner = Application.Current.MainWindow;            
             return base.ShowDialog();
         }
@@ -102,7 +104,23 @@ namespace Ralnero.UI.Dialogs
             _importingFileTextBlock.Text = _itemImporter.WorkMessage;
             _progressBar.Value = (double)_itemImporter.CurrentWorkUnitIndex;
             _image.Source = _itemImporter.CurrentImportedImage;
-            new VoidDelegate(ProcessNextWorkUnit).BeginInvoke(null, null); //call background thread to process next item
+            VoidDelegate processNext = new VoidDelegate(ProcessNextWorkUnit);
+            processNext.BeginInvoke(EndBackgroundWork, processNext); //call background thread to process next item
+        }
+
+        /// <summary>
+        /// Completes a background call and passes any exception it raised on to the UI thread.
+        /// </summary>
+        private void EndBackgroundWork(IAsyncResult asyncResult)
+        {
+            try
+            {
+                ((VoidDelegate)asyncResult.AsyncState).EndInvoke(asyncResult);
+            }
+            catch (Exception ex)
+            {
+                this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() => { throw new InvalidOperationException(ex.Message, ex); }));
+            }
         }
 
         /// <summary>
