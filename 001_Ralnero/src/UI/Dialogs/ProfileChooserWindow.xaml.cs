@@ -65,6 +65,7 @@ namespace Ralnero.UI.Dialogs
 				return; // No valid print profile registry location
 
 			string profilename = PrintProfileKey.GetValue("PrintProfile") as string;
+			PrintProfileKey.Close();
 
 			if( profilename == null )
 				return; // There was no print profile in the registry
