@@ -152,9 +152,11 @@ namespace Ralnero.UI.Dialogs
         private void Next()
         {
             // Wait if an error dialog is up
-            while (_showingErrorMessage)
+            if (_showingErrorMessage)
             {
-                // Do nothing until message error window is down
+                // Try again once the message error window is down
+                Dispatcher.BeginInvoke(DispatcherPriority.Background, new VoidDelegate(Next));
+                return;
             }
 
             var result = _loadModel.ProcessNextWorkUnit();
