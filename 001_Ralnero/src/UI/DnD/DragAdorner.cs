@@ -16,8 +16,8 @@ namespace Ralnero.UI.DnD
 
 		protected UIElement _dragElementContainer;
 
-		private static double _leftOffset;
-		private static double _topOffset;
+		private double _leftOffset;
+		private double _topOffset;
 
 		#endregion
 
