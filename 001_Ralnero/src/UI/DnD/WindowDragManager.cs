@@ -48,8 +48,8 @@ namespace Ralnero.UI.DnD
         }
 
         /// <summary>
-        /// Both the explicit and the finalizer path only unregister; the flag makes a second call a
-        /// no-op, so the instance is removed at most once.
+        /// Both paths unregister, and the explicit path also unhooks the window's drag events; the
+        /// flag makes a second call a no-op, so the instance is removed at most once.
         /// </summary>
         private void Dispose(bool disposing)
         {
@@ -58,6 +58,13 @@ namespace Ralnero.UI.DnD
             {
                 _disposed = true;
                 _dragManagers.Remove(this);
+                if (disposing)
+                {
+                    _browseWindow.PreviewDragEnter -= OnPreviewDragEnter;
+                    _browseWindow.PreviewDragOver -= OnPreviewDragOver;
+                    _browseWindow.PreviewDragLeave -= OnPreviewDragLeave;
+                    _browseWindow.PreviewDrop -= OnPreviewDragLeave;
+                }
             }
         }
 
@@ -271,9 +278,12 @@ namespace Ralnero.UI.DnD
             AdornerLayer myLayer = AdornerLayer.GetAdornerLayer(_dragWindowContent);
             Adorner[] arrayMyAdorners = myLayer.GetAdorners(_dragWindowContent);
 
-            foreach (Adorner myAdorner in arrayMyAdorners)
+            if (arrayMyAdorners != null)
             {
-                myLayer.Remove(myAdorner);
+                foreach (Adorner myAdorner in arrayMyAdorners)
+                {
+                    myLayer.Remove(myAdorner);
+                }
             }
 
             // Runs on both leave and drop; the populator decides from the data alone whether it
