@@ -112,7 +112,7 @@ namespace Ralnero.UI.ObjectModel
             {
                 using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream($"Ralnero.UI.Resources.Images.{iconName}"))
                 {
-                    var frame = BitmapFrame.Create(stream);
+                    var frame = BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
                     _iconDict.Add(iconName, frame);
                 }
             }
