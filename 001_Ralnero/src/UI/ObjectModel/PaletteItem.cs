@@ -30,7 +30,7 @@ namespace Ralnero.UI.ObjectModel
       _palette = palette;
       if (_palette != null)
       {
-        _palette.PropertyChanged += OnPalettePropertyChanged;
+        PropertyChangedEventManager.AddHandler(_palette, OnPalettePropertyChanged, string.Empty);
       }
     }
 
@@ -122,6 +122,7 @@ namespace Ralnero.UI.ObjectModel
 
     protected PaletteItem(SerializationInfo info, StreamingContext context)
     {
+      _appLevelModel = new CoreFactory().CreateAppLevelModel();
       string palId = (string) info.GetValue("PaletteId", typeof (string));
       Palette palette = Core.PaletteMapper.GetInstance().GetPalette(palId);
       Configure(palette);
