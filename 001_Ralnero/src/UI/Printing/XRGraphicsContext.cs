@@ -164,11 +164,13 @@ namespace Ralnero.UI.Printing
             err = SetLayoutGraphicsContext(layout, _ref);
             if (err != 0)
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException(err, "Get string width action", "SetLayoutGraphicsContext");
             }
             err = ATSUGetUnjustifiedBounds(layout, 0, s.Length, ref textBefore, ref textAfter, ref ascent, ref descent);
             if (err != 0)
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException(err, "Get string width action", "ATSUGetUnjustifiedBounds");
             }
             ATSUDisposeTextLayout(layout);
@@ -192,6 +194,7 @@ namespace Ralnero.UI.Printing
             err = ATSUGetLineControl(layout, 0, 8, 4, ref ascent, 0);
             if (err != 0 && err != -8801)
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException("Could not get text ascent");
             }
 
@@ -216,12 +219,14 @@ namespace Ralnero.UI.Printing
             err = ATSUGetLineControl(layout, 0, 8, 4, ref ascent, 0);
             if ((err != 0) && (err != -8801))
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException("Could not get text height");
             }
             height = ascent;
             err = ATSUGetLineControl(layout, 0, 9, 4, ref descent, 0);
             if ((err != 0) && (err != -8801))
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException("Could not get text height");
             }
             height += descent;
@@ -269,6 +274,7 @@ namespace Ralnero.UI.Printing
             err = SetLayoutGraphicsContext(layout, _ref);
             if (err != 0)
             {
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException("Could not draw string");
             }
 
@@ -286,6 +292,8 @@ namespace Ralnero.UI.Printing
             err = ATSUDrawText(layout, 0, txt.Length, posx, posy);
             if (err != 0)
             {
+                restoreState();
+                ATSUDisposeTextLayout(layout);
                 ThrowDetailedException("Could not draw string");
             }
 
