@@ -247,7 +247,7 @@ namespace Ralnero.UI.Printing
 
             double numPapersPerColumn = Math.Ceiling(numPatches / numColors);
             double[] scale = new double[] {s[0] / numColors, s[0] / numColors};
-            double patchesPerColumn = Math.Floor(s[1] / scale[1]);
+            double patchesPerColumn = Math.Floor((s[1] - PRINT_HEADER_HEIGHT - PRINT_FOOTER_HEIGHT) / scale[1]);
             double totalPatchesPerPage = patchesPerColumn * numColors;
             double numPages = numPatches / totalPatchesPerPage;
 
@@ -455,17 +455,17 @@ namespace Ralnero.UI.Printing
                 yTransCoord = yTransCoord + yOffset;
 
                 // Start a new page if the bottom of the color patches is in the footer
-                if (yTransCoord + yOffset > pageRect.dims.height - PRINT_FOOTER_HEIGHT)
+                if (i < numRows && yTransCoord + yOffset > pageRect.dims.height - PRINT_FOOTER_HEIGHT)
                 {
                     yTransCoord = PRINT_HEADER_HEIGHT;
 
                     if (!endPage())
                        return;
 
-                    context = beginPage();
-
-                    if (_currentPageNum > _lastPage)
+                    if (_currentPageNum >= _lastPage)
                         return;
+
+                    context = beginPage();
                     displayHeaderAndFooterToContext(context, pageRect, _currentPageNum, ulCoords);
                 }
             }
