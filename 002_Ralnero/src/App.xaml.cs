@@ -77,7 +77,7 @@ namespace Ralnero
             {
                 if (Log.IsFatalEnabled)
                 {
-                    Log.InfoFormat("Detected application exception in Main: {0}", e);
+                    Log.FatalFormat("Detected application exception in Main: {0}", e);
                 }
                 HandleApplicationException(e);
             }
