@@ -145,7 +145,7 @@ namespace Ralnero.UI
         protected override void OnLocationChanged(EventArgs e)
         {
             base.OnLocationChanged(e);
-            _screenResolution.SetCurrentScreenIndexFromCoords((int)((Left + ActualWidth) / 2), (int)Top);
+            _screenResolution.SetCurrentScreenIndexFromCoords((int)(Left + ActualWidth / 2), (int)Top);
         }
     }
 }
