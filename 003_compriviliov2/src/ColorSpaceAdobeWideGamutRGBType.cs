@@ -63,13 +63,13 @@ public class ColorSpaceAdobeWideGamutRGBType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Wraps the native copy with ownership off, so disposing the result leaves that copy in place; a
+  /// Wraps the native copy with ownership on, so disposing the result deletes that copy; a
   /// zero pointer gives null. The declared return type is ColorSpaceType, but the object is this
   /// type.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceAdobeWideGamutRGBType_clone(swigCPtr);
-    ColorSpaceAdobeWideGamutRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceAdobeWideGamutRGBType(cPtr, false);
+    ColorSpaceAdobeWideGamutRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceAdobeWideGamutRGBType(cPtr, true);
     return ret;
   }
 
