@@ -2,7 +2,7 @@
  * Wraps one native CIE Luv colour object and forwards every getter, setter, copy and reset to
  * CxFModulePINVOKE through the handle kept in swigCPtr. The base class holds the same object
  * through the pointer upcast to ColorSpaceType, so two handles refer to one allocation. Objects
- * made by the public constructors own their native memory. Clones and tristimulus results do not.
+ * made by the public constructors and by clone own their native memory. Tristimulus results do not.
  * Errors come back as elmx_error, and a few calls also rethrow pending native exceptions.
  */
 namespace com.privilio.v2 {
@@ -60,12 +60,12 @@ public class ColorSpaceCIELuvType : ColorSpaceType {
   }
 
   /// <summary>
-  /// The result does not own its native object, so disposing it leaves the clone allocated. A zero
+  /// The result owns its native object, so disposing it frees the clone. A zero
   /// pointer gives null.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIELuvType_clone(swigCPtr);
-    ColorSpaceCIELuvType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELuvType(cPtr, false);
+    ColorSpaceCIELuvType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELuvType(cPtr, true);
     return ret;
   }
 
