@@ -49,12 +49,12 @@ public class ColorSpaceDensityType : ColorSpaceType {
   }
 
   /// <summary>
-  /// The copy is wrapped with ownership false and typed as ColorSpaceType; a zero pointer yields
+  /// The copy is wrapped with ownership true and typed as ColorSpaceType; a zero pointer yields
   /// null.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceDensityType_clone(swigCPtr);
-    ColorSpaceDensityType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceDensityType(cPtr, false);
+    ColorSpaceDensityType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceDensityType(cPtr, true);
     return ret;
   }
 
