@@ -61,9 +61,9 @@ public class ColorSpaceRGBType : ColorSpaceType {
 
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceRGBType_clone(swigCPtr);
-    // A zero pointer yields null; otherwise the clone is wrapped with ownership false, so
-    // disposing it does not free the native copy.
-    ColorSpaceRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceRGBType(cPtr, false);
+    // A zero pointer yields null; otherwise the clone is wrapped with ownership true, so
+    // disposing it frees the native copy.
+    ColorSpaceRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceRGBType(cPtr, true);
     return ret;
   }
 
