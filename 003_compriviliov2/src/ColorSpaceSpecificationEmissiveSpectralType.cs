@@ -58,9 +58,9 @@ namespace com.privilio.v2 {
 
     public override ColorSpaceSpecificationType clone() {
       IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationEmissiveSpectralType_clone(swigCPtr);
-      // The clone is typed as ColorSpaceSpecificationType and wrapped without ownership, so
-      // disposing it leaves its native object in place. A zero native pointer gives null.
-      ColorSpaceSpecificationEmissiveSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveSpectralType(cPtr, false);
+      // The clone is typed as ColorSpaceSpecificationType and wrapped with ownership, so
+      // disposing it deletes its native object. A zero native pointer gives null.
+      ColorSpaceSpecificationEmissiveSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveSpectralType(cPtr, true);
       return ret;
     }
 
