@@ -3,8 +3,8 @@
  * and forwards every call through CxFModulePINVOKE, casting returned ints to enums or elmx_error
  * codes. Derived classes pass an upcast pointer to their base constructor and keep their own
  * pointer for their own calls. All wrappers share one inherited ownership flag that decides
- * whether Dispose deletes the native object. Public constructors allocate and own; objects handed
- * back by clone, factory, ns_map and the geometry accessors are wrapped without ownership. Load,
+ * whether Dispose deletes the native object. Public constructors and clone allocate and own; objects handed
+ * back by factory, ns_map and the geometry accessors are wrapped without ownership. Load,
  * save and setters report failure as elmx_error codes, while copy, swap, assign and string setters
  * also rethrow any exception the native layer left pending.
  */
@@ -255,12 +255,12 @@ public class ColorSpaceSpecificationSpectrumSpectralType : ColorSpaceSpecificati
   }
 
   /// <summary>
-  /// Returns the native copy through the base return type; its wrapper is built without ownership,
-  /// so its Dispose never deletes the copy, and a zero pointer yields null.
+  /// Returns the native copy through the base return type; its wrapper owns the copy,
+  /// so its Dispose deletes the copy, and a zero pointer yields null.
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationSpectrumSpectralType_clone(swigCPtr);
-    ColorSpaceSpecificationSpectrumSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumSpectralType(cPtr, false);
+    ColorSpaceSpecificationSpectrumSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumSpectralType(cPtr, true);
     return ret;
   }
 
@@ -532,12 +532,12 @@ public class ColorSpaceSpecificationEmissiveType : ColorSpaceSpecificationType {
   }
 
   /// <summary>
-  /// Same non-owning wrap as the spectral clone: a zero pointer yields null, and disposing the
-  /// result does not delete the native copy.
+  /// Same owning wrap as the spectral clone: a zero pointer yields null, and disposing the
+  /// result deletes the native copy.
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationEmissiveType_clone(swigCPtr);
-    ColorSpaceSpecificationEmissiveType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveType(cPtr, false);
+    ColorSpaceSpecificationEmissiveType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveType(cPtr, true);
     return ret;
   }
 
