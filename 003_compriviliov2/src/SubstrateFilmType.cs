@@ -2,7 +2,7 @@
  * Wraps a native film substrate record with optional weight and type fields, each read, written,
  * tested and cleared through the native module. Construction stores the pointer at this type and
  * gives the base an upcast view of the same object. The flag passed in decides whether Dispose may
- * delete it. Cloning yields a copy this wrapper does not own, and the string getter releases the
+ * delete it. Cloning yields a copy that the returned wrapper owns, and the string getter releases the
  * native string it receives.
  */
 namespace com.privilio.v2 {
@@ -58,7 +58,7 @@ public class SubstrateFilmType : SubstrateType {
 
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateFilmType_clone(swigCPtr);
-    SubstrateFilmType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateFilmType(cPtr, false);
+    SubstrateFilmType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateFilmType(cPtr, true);
     return ret;
   }
 
