@@ -3,7 +3,7 @@
  * wood type, each with get, set, isset and unset calls. Every call forwards the handle in swigCPtr
  * to a native function. The string setter, copy constructor and swap rethrow a pending native
  * exception, while the numeric setter reports problems only through its returned code. clone wraps
- * its copy without ownership.
+ * its copy with ownership.
  */
 #pragma warning disable 1591
 
@@ -58,12 +58,12 @@ public class SubstrateWoodType : SubstrateType {
   }
 
   /// <summary>
-  /// The copy is wrapped with ownership off, so disposing the result does not delete it; a zero
+  /// The copy is wrapped with ownership on, so disposing the result deletes it; a zero
   /// pointer gives null.
   /// </summary>
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateWoodType_clone(swigCPtr);
-    SubstrateWoodType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateWoodType(cPtr, false);
+    SubstrateWoodType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateWoodType(cPtr, true);
     return ret;
   }
 
