@@ -81,6 +81,7 @@ namespace Ralnero.UI
         protected override void OnClosed(EventArgs e)
         {
             _windowDragManager.Dispose();
+            base.OnClosed(e);
             PaletteCommands.CloseBrowsedPalettesCommand.Execute(null, this);
             Application.Current.Shutdown();
         }
