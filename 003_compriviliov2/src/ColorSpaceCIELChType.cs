@@ -58,7 +58,7 @@ public class ColorSpaceCIELChType : ColorSpaceType {
 
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIELChType_clone(swigCPtr);
-    ColorSpaceCIELChType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELChType(cPtr, false);
+    ColorSpaceCIELChType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELChType(cPtr, true);
     return ret;
   }
 

@@ -65,7 +65,7 @@ public class ColorSpaceCIELabType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIELabType_clone(swigCPtr);
-    ColorSpaceCIELabType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELabType(cPtr, false);
+    ColorSpaceCIELabType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIELabType(cPtr, true);
     return ret;
   }
 

@@ -65,7 +65,7 @@ public class ColorSpaceCIEXYZType :  ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIEXYZType_clone(swigCPtr);
-    ColorSpaceCIEXYZType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIEXYZType(cPtr, false);
+    ColorSpaceCIEXYZType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIEXYZType(cPtr, true);
     return ret;
   }
 

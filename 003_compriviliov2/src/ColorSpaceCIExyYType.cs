@@ -68,7 +68,7 @@ public class ColorSpaceCIExyYType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIExyYType_clone(swigCPtr);
-    ColorSpaceCIExyYType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIExyYType(cPtr, false);
+    ColorSpaceCIExyYType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCIExyYType(cPtr, true);
     return ret;
   }
 

@@ -66,7 +66,7 @@ public class ColorSpaceCMYKType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCMYKType_clone(swigCPtr);
-    ColorSpaceCMYKType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCMYKType(cPtr, false);
+    ColorSpaceCMYKType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceCMYKType(cPtr, true);
     return ret;
   }
 

@@ -66,7 +66,7 @@ public class ColorSpaceEmissiveCIExyYType : ColorSpaceType {
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveCIExyYType_clone(swigCPtr);
     // A zero pointer gives null; otherwise the wrapper is created with cMemoryOwn false.
-    ColorSpaceEmissiveCIExyYType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveCIExyYType(cPtr, false);
+    ColorSpaceEmissiveCIExyYType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveCIExyYType(cPtr, true);
     return ret;
   }
 

@@ -57,7 +57,7 @@ public class ColorSpaceEmissiveSpectralType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveSpectralType_clone(swigCPtr);
-    ColorSpaceEmissiveSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveSpectralType(cPtr, false);
+    ColorSpaceEmissiveSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveSpectralType(cPtr, true);
     return ret;
   }
 

@@ -68,7 +68,7 @@ public class ColorSpaceGenericType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceGenericType_clone(swigCPtr);
-    ColorSpaceGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceGenericType(cPtr, false);
+    ColorSpaceGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceGenericType(cPtr, true);
     return ret;
   }
 

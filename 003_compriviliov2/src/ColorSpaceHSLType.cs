@@ -58,7 +58,7 @@ using System.Runtime.InteropServices;
     /// </summary>
     public override ColorSpaceType clone() {
         IntPtr cPtr = CxFModulePINVOKE.ColorSpaceHSLType_clone(swigCPtr);
-        ColorSpaceHSLType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceHSLType(cPtr, false);
+        ColorSpaceHSLType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceHSLType(cPtr, true);
         return ret;
     }
 

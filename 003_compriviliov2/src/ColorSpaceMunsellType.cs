@@ -52,7 +52,7 @@ public class ColorSpaceMunsellType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     global::System.IntPtr cPtr = CxFModulePINVOKE.ColorSpaceMunsellType_clone(swigCPtr);
-    ColorSpaceMunsellType ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorSpaceMunsellType(cPtr, false);
+    ColorSpaceMunsellType ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorSpaceMunsellType(cPtr, true);
     return ret;
   }
 

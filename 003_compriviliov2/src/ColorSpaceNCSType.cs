@@ -57,7 +57,7 @@ public class ColorSpaceNCSType : ColorSpaceType {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceNCSType_clone(swigCPtr);
     // A zero pointer gives null; otherwise the clone is wrapped without ownership, so disposing it
     // does not free it natively.
-    ColorSpaceNCSType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceNCSType(cPtr, false);
+    ColorSpaceNCSType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceNCSType(cPtr, true);
     return ret;
   }
 

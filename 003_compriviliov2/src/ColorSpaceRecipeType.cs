@@ -63,7 +63,7 @@ public class ColorSpaceRecipeType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceRecipeType_clone(swigCPtr);
-    ColorSpaceRecipeType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceRecipeType(cPtr, false);
+    ColorSpaceRecipeType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceRecipeType(cPtr, true);
     return ret;
   }
 

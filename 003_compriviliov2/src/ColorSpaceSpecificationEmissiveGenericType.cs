@@ -57,7 +57,7 @@ namespace com.privilio.v2 {
             global::System.IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationEmissiveGenericType_clone(swigCPtr);
             // The wrapper is created with ownership set to false, so disposing or finalizing it
             // never deletes the native copy.
-            ColorSpaceSpecificationEmissiveGenericType ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveGenericType(cPtr, false);
+            ColorSpaceSpecificationEmissiveGenericType ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveGenericType(cPtr, true);
             return ret;
         }
 

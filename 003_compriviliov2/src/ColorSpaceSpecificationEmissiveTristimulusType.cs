@@ -77,7 +77,7 @@ public class ColorSpaceSpecificationEmissiveTristimulusType : ColorSpaceSpecific
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationEmissiveTristimulusType_clone(swigCPtr);
-    ColorSpaceSpecificationEmissiveTristimulusType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveTristimulusType(cPtr, false);
+    ColorSpaceSpecificationEmissiveTristimulusType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveTristimulusType(cPtr, true);
     return ret;
   }
 

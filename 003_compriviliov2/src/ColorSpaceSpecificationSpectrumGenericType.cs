@@ -57,7 +57,7 @@ public class ColorSpaceSpecificationSpectrumGenericType : ColorSpaceSpecificatio
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationSpectrumGenericType_clone(swigCPtr);
-    ColorSpaceSpecificationSpectrumGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumGenericType(cPtr, false);
+    ColorSpaceSpecificationSpectrumGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumGenericType(cPtr, true);
     return ret;
   }
 

@@ -79,7 +79,7 @@ public class ColorSpaceSpecificationSpectrumTristimulusType : ColorSpaceSpecific
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationSpectrumTristimulusType_clone(swigCPtr);
-    ColorSpaceSpecificationSpectrumTristimulusType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumTristimulusType(cPtr, false);
+    ColorSpaceSpecificationSpectrumTristimulusType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpecificationSpectrumTristimulusType(cPtr, true);
     return ret;
   }
 

@@ -77,7 +77,7 @@ public class ColorSpaceSpectralType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpectralType_clone(swigCPtr);
-    ColorSpaceSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpectralType(cPtr, false);
+    ColorSpaceSpectralType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSpectralType(cPtr, true);
     return ret;
   }
 

@@ -73,7 +73,7 @@ public class ColorSpaceType : IDisposable {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceType_clone(swigCPtr);
     // Non-owning wrapper, or null for a zero pointer; clone is virtual so derived types return
     // their own wrapper.
-    ColorSpaceType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceType(cPtr, false);
+    ColorSpaceType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceType(cPtr, true);
     return ret;
   }
 

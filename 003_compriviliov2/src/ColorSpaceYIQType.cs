@@ -50,7 +50,7 @@ public class ColorSpaceYIQType : ColorSpaceType {
 
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceYIQType_clone(swigCPtr);
-    ColorSpaceYIQType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYIQType(cPtr, false);
+    ColorSpaceYIQType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYIQType(cPtr, true);
     return ret;
   }
 

@@ -65,7 +65,7 @@ public class ColorSpaceYUVType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceYUVType_clone(swigCPtr);
-    ColorSpaceYUVType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYUVType(cPtr, false);
+    ColorSpaceYUVType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYUVType(cPtr, true);
     return ret;
   }
 

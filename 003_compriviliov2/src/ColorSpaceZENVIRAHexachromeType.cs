@@ -80,7 +80,7 @@ public class ColorSpaceZENVIRAHexachromeType :  ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceZENVIRAHexachromeType_clone(swigCPtr);
-    ColorSpaceZENVIRAHexachromeType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceZENVIRAHexachromeType(cPtr, false);
+    ColorSpaceZENVIRAHexachromeType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceZENVIRAHexachromeType(cPtr, true);
     return ret;
   }
 

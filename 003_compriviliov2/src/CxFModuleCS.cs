@@ -91,7 +91,7 @@ public class ColorSpaceZENVIRAType : ColorSpaceType {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceZENVIRAType_clone(swigCPtr);
     // The wrapper is built with ownership false, so disposing it never calls the native delete; a
     // null native result gives null.
-    ColorSpaceZENVIRAType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceZENVIRAType(cPtr, false);
+    ColorSpaceZENVIRAType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceZENVIRAType(cPtr, true);
     return ret;
   }
 
@@ -482,7 +482,7 @@ public class ColorSpaceEmissiveGenericType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveGenericType_clone(swigCPtr);
-    ColorSpaceEmissiveGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveGenericType(cPtr, false);
+    ColorSpaceEmissiveGenericType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveGenericType(cPtr, true);
     return ret;
   }
 

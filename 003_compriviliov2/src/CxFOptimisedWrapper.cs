@@ -582,7 +582,7 @@ public class FunctionMeanDEType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionMeanDEType_clone(swigCPtr);
-    FunctionMeanDEType ret = (cPtr == IntPtr.Zero) ? null : new FunctionMeanDEType(cPtr, false);
+    FunctionMeanDEType ret = (cPtr == IntPtr.Zero) ? null : new FunctionMeanDEType(cPtr, true);
     return ret;
   }
 
@@ -679,7 +679,7 @@ public class FunctionAverageStdDevAType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionAverageStdDevAType_clone(swigCPtr);
-    FunctionAverageStdDevAType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevAType(cPtr, false);
+    FunctionAverageStdDevAType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevAType(cPtr, true);
     return ret;
   }
 
@@ -766,7 +766,7 @@ public class ColorSpaceHSVType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceHSVType_clone(swigCPtr);
-    ColorSpaceHSVType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceHSVType(cPtr, false);
+    ColorSpaceHSVType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceHSVType(cPtr, true);
     return ret;
   }
 

@@ -74,7 +74,7 @@ public class ColorSpaceAdobeRGBType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceAdobeRGBType_clone(swigCPtr);
-    ColorSpaceAdobeRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceAdobeRGBType(cPtr, false);
+    ColorSpaceAdobeRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceAdobeRGBType(cPtr, true);
     return ret;
   }
 

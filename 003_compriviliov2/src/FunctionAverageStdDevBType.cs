@@ -48,7 +48,7 @@ public class FunctionAverageStdDevBType : FunctionType {
     IntPtr cPtr = CxFModulePINVOKE.FunctionAverageStdDevBType_clone(swigCPtr);
     // A zero native pointer becomes null; otherwise the result is wrapped as this type and
     // returned through the FunctionType signature.
-    FunctionAverageStdDevBType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevBType(cPtr, false);
+    FunctionAverageStdDevBType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevBType(cPtr, true);
     return ret;
   }
 

@@ -58,7 +58,7 @@ public class FunctionAverageStdDevLType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionAverageStdDevLType_clone(swigCPtr);
-    FunctionAverageStdDevLType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevLType(cPtr, false);
+    FunctionAverageStdDevLType ret = (cPtr == IntPtr.Zero) ? null : new FunctionAverageStdDevLType(cPtr, true);
     // no CxFModulePINVOKE.SWIGPendingException.Retrieve() because return type does not throw exceptions
     return ret;
   }

@@ -56,7 +56,7 @@ public class FunctionDE94Type : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionDE94Type_clone(swigCPtr);
-    FunctionDE94Type ret = (cPtr == IntPtr.Zero) ? null : new FunctionDE94Type(cPtr, false);
+    FunctionDE94Type ret = (cPtr == IntPtr.Zero) ? null : new FunctionDE94Type(cPtr, true);
     return ret;
   }
 

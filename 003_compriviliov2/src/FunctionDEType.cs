@@ -59,7 +59,7 @@ public class FunctionDEType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionDEType_clone(swigCPtr);
-    FunctionDEType ret = (cPtr == IntPtr.Zero) ? null : new FunctionDEType(cPtr, false);
+    FunctionDEType ret = (cPtr == IntPtr.Zero) ? null : new FunctionDEType(cPtr, true);
     // no CxFModulePINVOKE.SWIGPendingException.Retrieve() because return type does not throw exceptions
     return ret;
   }

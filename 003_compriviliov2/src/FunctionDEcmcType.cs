@@ -56,7 +56,7 @@ namespace com.privilio.v2 {
       IntPtr cPtr = CxFModulePINVOKE.FunctionDEcmcType_clone(swigCPtr);
       // The clone is wrapped with ownership false, so disposing the returned object leaves the
       // native clone in place. A zero native pointer gives null.
-      FunctionDEcmcType ret = (cPtr == IntPtr.Zero) ? null : new FunctionDEcmcType(cPtr, false);
+      FunctionDEcmcType ret = (cPtr == IntPtr.Zero) ? null : new FunctionDEcmcType(cPtr, true);
       return ret;
     }
 

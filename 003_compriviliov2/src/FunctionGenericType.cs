@@ -49,7 +49,7 @@ public class FunctionGenericType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionGenericType_clone(swigCPtr);
-    FunctionGenericType ret = (cPtr == IntPtr.Zero) ? null : new FunctionGenericType(cPtr, false);
+    FunctionGenericType ret = (cPtr == IntPtr.Zero) ? null : new FunctionGenericType(cPtr, true);
     return ret;
   }
 

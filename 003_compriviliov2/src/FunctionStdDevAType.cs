@@ -51,7 +51,7 @@ public class FunctionStdDevAType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevAType_clone(swigCPtr);
-    FunctionStdDevAType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevAType(cPtr, false);
+    FunctionStdDevAType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevAType(cPtr, true);
     return ret;
   }
 

@@ -62,7 +62,7 @@ public class FunctionStdDevBType : FunctionType {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevBType_clone(swigCPtr);
     // The clone is wrapped with cMemoryOwn false, so disposing the returned wrapper never frees
     // the native copy. A zero pointer from native code yields null.
-    FunctionStdDevBType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevBType(cPtr, false);
+    FunctionStdDevBType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevBType(cPtr, true);
     return ret;
   }
 

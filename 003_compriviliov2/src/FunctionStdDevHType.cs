@@ -54,7 +54,7 @@ public class FunctionStdDevHType : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevHType_clone(swigCPtr);
-    FunctionStdDevHType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevHType(cPtr, false);
+    FunctionStdDevHType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevHType(cPtr, true);
     // no CxFModulePINVOKE.SWIGPendingException.Retrieve() because return type does not throw exceptions
     return ret;
   }

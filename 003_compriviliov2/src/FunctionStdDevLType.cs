@@ -52,7 +52,7 @@ public class FunctionStdDevLType : FunctionType {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevLType_clone(swigCPtr);
     // A zero native pointer gives null; otherwise the clone wrapper does not own its native
     // object.
-    FunctionStdDevLType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevLType(cPtr, false);
+    FunctionStdDevLType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevLType(cPtr, true);
     return ret;
   }
 

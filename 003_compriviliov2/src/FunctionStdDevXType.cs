@@ -47,7 +47,7 @@ public class FunctionStdDevXType : FunctionType {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevXType_clone(swigCPtr);
     // Returns null when the native copy is zero; the result is typed as FunctionType but is a
     // FunctionStdDevXType wrapper.
-    FunctionStdDevXType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevXType(cPtr, false);
+    FunctionStdDevXType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevXType(cPtr, true);
     return ret;
   }
 

@@ -54,7 +54,7 @@ public class FunctionStdDevZType : FunctionType {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevZType_clone(swigCPtr);
     // The clone is wrapped without ownership, so disposing the returned object leaves the native
     // clone in place; a zero pointer yields null.
-    FunctionStdDevZType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevZType(cPtr, false);
+    FunctionStdDevZType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevZType(cPtr, true);
     return ret;
   }
 

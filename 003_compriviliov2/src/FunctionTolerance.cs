@@ -59,7 +59,7 @@ public class FunctionTolerance : FunctionType {
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionTolerance_clone(swigCPtr);
-    FunctionTolerance ret = (cPtr == IntPtr.Zero) ? null : new FunctionTolerance(cPtr, false);
+    FunctionTolerance ret = (cPtr == IntPtr.Zero) ? null : new FunctionTolerance(cPtr, true);
     return ret;
   }
 

@@ -59,7 +59,7 @@ public class FunctionType : IDisposable {
   /// </summary>
   public virtual FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionType_clone(swigCPtr);
-    FunctionType ret = (cPtr == IntPtr.Zero) ? null : new FunctionType(cPtr, false);
+    FunctionType ret = (cPtr == IntPtr.Zero) ? null : new FunctionType(cPtr, true);
     // no CxFModulePINVOKE.SWIGPendingException.Retrieve() because return type does not throw exceptions
     return ret;
   }

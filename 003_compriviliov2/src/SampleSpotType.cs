@@ -55,7 +55,7 @@ public class SampleSpotType : SampleType {
     IntPtr cPtr = CxFModulePINVOKE.SampleSpotType_clone(swigCPtr);
     // A zero native pointer gives null; otherwise the result is returned through the SampleType
     // signature.
-    SampleSpotType ret = (cPtr == IntPtr.Zero) ? null : new SampleSpotType(cPtr, false);
+    SampleSpotType ret = (cPtr == IntPtr.Zero) ? null : new SampleSpotType(cPtr, true);
     return ret;
   }
 

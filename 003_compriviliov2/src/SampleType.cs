@@ -59,7 +59,7 @@ public class SampleType : IDisposable {
   /// </summary>
   public virtual SampleType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SampleType_clone(swigCPtr);
-    SampleType ret = (cPtr == IntPtr.Zero) ? null : new SampleType(cPtr, false);
+    SampleType ret = (cPtr == IntPtr.Zero) ? null : new SampleType(cPtr, true);
     return ret;
   }
 

@@ -51,7 +51,7 @@ public class SubstrateGenericType : SubstrateType {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateGenericType_clone(swigCPtr);
     // A zero pointer yields null; otherwise the copy is wrapped with ownership false, so Dispose
     // on it does not delete the native clone.
-    SubstrateGenericType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateGenericType(cPtr, false);
+    SubstrateGenericType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateGenericType(cPtr, true);
     return ret;
   }
 

@@ -52,7 +52,7 @@ public class SubstrateMetalType : SubstrateType {
 
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateMetalType_clone(swigCPtr);
-    SubstrateMetalType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateMetalType(cPtr, false);
+    SubstrateMetalType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateMetalType(cPtr, true);
     return ret;
   }
 

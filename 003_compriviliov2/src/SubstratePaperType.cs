@@ -51,7 +51,7 @@ public class SubstratePaperType : SubstrateType {
   /// </summary>
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstratePaperType_clone(swigCPtr);
-    SubstratePaperType ret = (cPtr == IntPtr.Zero) ? null : new SubstratePaperType(cPtr, false);
+    SubstratePaperType ret = (cPtr == IntPtr.Zero) ? null : new SubstratePaperType(cPtr, true);
     return ret;
   }
 

@@ -41,7 +41,7 @@ public class SubstratePlasticType : SubstrateType {
     IntPtr cPtr = CxFModulePINVOKE.SubstratePlasticType_clone(swigCPtr);
     // The wrapper is built with cMemoryOwn false, so disposing it deletes nothing; a zero pointer
     // returns null.
-    SubstratePlasticType ret = (cPtr == IntPtr.Zero) ? null : new SubstratePlasticType(cPtr, false);
+    SubstratePlasticType ret = (cPtr == IntPtr.Zero) ? null : new SubstratePlasticType(cPtr, true);
     return ret;
   }
 

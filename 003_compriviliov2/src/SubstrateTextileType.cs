@@ -58,7 +58,7 @@ public class SubstrateTextileType : SubstrateType {
   /// </summary>
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateTextileType_clone(swigCPtr);
-    SubstrateTextileType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateTextileType(cPtr, false);
+    SubstrateTextileType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateTextileType(cPtr, true);
     return ret;
   }
 

@@ -63,7 +63,7 @@ public class SubstrateTileType : SubstrateType {
   /// </summary>
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateTileType_clone(swigCPtr);
-    SubstrateTileType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateTileType(cPtr, false);
+    SubstrateTileType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateTileType(cPtr, true);
     return ret;
   }
 

@@ -51,7 +51,7 @@ public class SubstrateType : IDisposable {
   /// </summary>
   public virtual SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateType_clone(swigCPtr);
-    SubstrateType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateType(cPtr, false);
+    SubstrateType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateType(cPtr, true);
     return ret;
   }
 

@@ -67,7 +67,7 @@ public class ColorSpaceEmissiveCIEXYZType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveCIEXYZType_clone(swigCPtr);
-    ColorSpaceEmissiveCIEXYZType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveCIEXYZType(cPtr, false);
+    ColorSpaceEmissiveCIEXYZType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveCIEXYZType(cPtr, true);
     return ret;
   }
 

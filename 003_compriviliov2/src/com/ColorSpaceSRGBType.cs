@@ -81,7 +81,7 @@ public class ColorSpaceSRGBType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSRGBType_clone(swigCPtr);
-    ColorSpaceSRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSRGBType(cPtr, false);
+    ColorSpaceSRGBType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceSRGBType(cPtr, true);
     return ret;
   }
 

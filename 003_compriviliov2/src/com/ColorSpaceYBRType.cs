@@ -60,7 +60,7 @@ public class ColorSpaceYBRType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceYBRType_clone(swigCPtr);
-    ColorSpaceYBRType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYBRType(cPtr, false);
+    ColorSpaceYBRType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceYBRType(cPtr, true);
     return ret;
   }
 

@@ -118,7 +118,7 @@ namespace com
         public override ColorSpaceType clone ()
         {
           global::System.IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCMYKPlusNType_clone ( swigCPtr );
-          ColorSpaceCMYKPlusNType ret = ( cPtr == global::System.IntPtr.Zero ) ? null : new ColorSpaceCMYKPlusNType ( cPtr, false );
+          ColorSpaceCMYKPlusNType ret = ( cPtr == global::System.IntPtr.Zero ) ? null : new ColorSpaceCMYKPlusNType ( cPtr, true );
           return ret;
         }
 
@@ -781,7 +781,7 @@ namespace com
         public override SubstrateType clone ()
         {
           global::System.IntPtr cPtr = CxFModulePINVOKE.SubstrateVinylType_clone ( swigCPtr );
-          SubstrateVinylType ret = ( cPtr == global::System.IntPtr.Zero ) ? null : new SubstrateVinylType ( cPtr, false );
+          SubstrateVinylType ret = ( cPtr == global::System.IntPtr.Zero ) ? null : new SubstrateVinylType ( cPtr, true );
           return ret;
         }
 
