@@ -426,7 +426,7 @@ namespace Ralnero.Core
 
             XRColorCoord3D coordinates = XRConvertSpectralToSrgbWrapper( reflectances, 
                                                                          Illuminants.D65.ToString(), 
-                                                                         DEFAULT_DELTA_WAVELENGTH,
+                                                                         IlluminantUtility.SRGB_OBSERVER,
 	                                                                     DEFAULT_STARTING_WAVELENGTH, wavelengthEnd,
 	                                                                     DEFAULT_DELTA_WAVELENGTH, ref status);
 
