@@ -174,9 +174,7 @@ namespace Ralnero.UI.Printing
                 ThrowDetailedException(err, "Get string width action", "ATSUGetUnjustifiedBounds");
             }
             ATSUDisposeTextLayout(layout);
-            Int32 x1 = textBefore;
-            Int32 x2 = textAfter;
-            return (double)(x2 - x1);
+            return textAfter - textBefore;
         }
 
         public double textAscent()
@@ -199,7 +197,7 @@ namespace Ralnero.UI.Printing
             }
 
             ATSUDisposeTextLayout(layout);
-            return (double)ascent;
+            return ascent;
         }
 
         public double textHeight()
@@ -231,7 +229,7 @@ namespace Ralnero.UI.Printing
             }
             height += descent;
             ATSUDisposeTextLayout(layout);
-            return (double)(height);
+            return height;
         }
 
         void saveState()
