@@ -62,13 +62,13 @@ namespace Ralnero.Core
                 userPalette.Name, CurrentWorkUnitIndex+1, TotalWorkUnits));
             this.SetCurrentWorkUnitIndex(CurrentWorkUnitIndex + 1);
 
-            bool lastItem = CurrentWorkUnitIndex < TotalWorkUnits;
-            if (lastItem == false)
+            bool hasMoreWork = CurrentWorkUnitIndex < TotalWorkUnits;
+            if (hasMoreWork == false)
             {
                 _itemSerializer.Write(_userPalettesRootItem, UserDataFilePath);
                 _fileUtility.DeleteDirectory(_userFolderBackupPath);
             }
-            return lastItem;
+            return hasMoreWork;
         }
     }
 }

@@ -152,8 +152,8 @@ namespace Ralnero.Device
             {
                 if (!IsDeviceConnected) { return false; }
                 if (GetCalibrationStatus(false) != XRCalibrationStatus.NotCalibrated) { return false; }
-                string reason = _deviceWrapper.CurrentMode;
-                return reason == "";
+                string currentMode = _deviceWrapper.CurrentMode;
+                return currentMode == "";
             }
         }
 

@@ -93,16 +93,16 @@ namespace Ralnero.UI.Core
                 return false;
             }
 
-            var temp = (int)_currentMode;
+            var nextMode = (int)_currentMode;
 
-            temp++;
+            nextMode++;
 
-            if (temp == _totalModes)
+            if (nextMode == _totalModes)
             {
-                temp = 0;
+                nextMode = 0;
             }
 
-            _currentMode = (RelationModes)temp;
+            _currentMode = (RelationModes)nextMode;
             _processedCount++;
 
             return true;
