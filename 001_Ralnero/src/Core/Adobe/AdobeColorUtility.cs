@@ -6,10 +6,10 @@ namespace Ralnero.Core.Adobe
 
         public virtual double[] GetLabFromAdobeValues(double l, double a, double b)
         {            
-            double aLab = l * 100;
-            double bLab = a * 255 - 128;
-            double cLab = b * 255 - 128;                       
-            return new[] { aLab, bLab, cLab };            
+            double labL = l * 100;
+            double labA = a * 255 - 128;
+            double labB = b * 255 - 128;                       
+            return new[] { labL, labA, labB };            
         }
 
         public virtual double[] GetRgbFromAdobeValues(double[] rgbValues)
@@ -20,10 +20,10 @@ namespace Ralnero.Core.Adobe
         // reverse of GetLabFromAdobeValues
         public virtual double[] GetAdobeValuesFromLab(double l, double a, double b)
         {            
-            double aAdobe = l / 100;
-            double bAdobe = (a + 128) / 255;
-            double cAdobe = (b + 128) / 255;                       
-            return new[] { aAdobe, bAdobe, cAdobe };            
+            double adobeL = l / 100;
+            double adobeA = (a + 128) / 255;
+            double adobeB = (b + 128) / 255;                       
+            return new[] { adobeL, adobeA, adobeB };            
         }
 
         public virtual double[] GetCmykValuesFromAdobe(double[] cmykValues)
@@ -34,9 +34,9 @@ namespace Ralnero.Core.Adobe
         public virtual double[] GetLchValuesFromAdobe(double[] colorCoordinates)
         {                        
             double L = colorCoordinates[2] * 100;
-            double a = colorCoordinates[1] * 100;
-            double b = colorCoordinates[0] * LCH_MAX_H_VALUE;                                   
-            return new[] { L, a, b };            
+            double C = colorCoordinates[1] * 100;
+            double H = colorCoordinates[0] * LCH_MAX_H_VALUE;                                   
+            return new[] { L, C, H };            
         }        
     }
 }
