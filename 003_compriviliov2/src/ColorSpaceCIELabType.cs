@@ -2,7 +2,7 @@
  * Wraps one native CIE Lab colour object, so managed code can create, copy, swap and reset it and
  * read or write L, A and B and the optional name. Every member forwards to CxFModulePINVOKE with
  * swigCPtr. The base keeps the upcast ColorSpaceType pointer to the same object. Public
- * constructors produce owning wrappers that free the native object on Dispose. clone and the
+ * constructors and clone produce owning wrappers that free the native object on Dispose. The
  * tristimulus accessors produce non-owning ones.
  */
 namespace com.privilio.v2 {
@@ -60,8 +60,8 @@ public class ColorSpaceCIELabType : ColorSpaceType {
   }
 
   /// <summary>
-  /// A zero pointer gives null. Otherwise the clone is wrapped without ownership, so disposing it
-  /// does not free the native copy.
+  /// A zero pointer gives null. Otherwise the clone is wrapped with ownership, so disposing it
+  /// frees the native copy.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCIELabType_clone(swigCPtr);

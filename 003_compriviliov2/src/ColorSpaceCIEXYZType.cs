@@ -2,7 +2,7 @@
  * Lets .NET code work with a native CIE XYZ color space record. The record holds three double
  * tristimulus values, X, Y and Z, an optional Name, and a tristimulus spectrum specification, all
  * read and written through CxFModulePINVOKE calls on a held handle. Wrappers from the public
- * constructors own their native object and delete it in Dispose. Those returned by clone and by
+ * constructors and from clone own their native object and delete it in Dispose. Those returned by
  * the specification methods do not own theirs. Numeric setters only return a status code, while
  * the copy constructor, swap, set_Name and the specification assign also rethrow a pending native
  * exception.
@@ -60,7 +60,7 @@ public class ColorSpaceCIEXYZType :  ColorSpaceType {
   }
 
   /// <summary>
-  /// Returns null on a zero pointer. The clone wrapper is not owning, so disposing it does not free
+  /// Returns null on a zero pointer. The clone wrapper is owning, so disposing it frees
   /// the native copy.
   /// </summary>
   public override ColorSpaceType clone() {

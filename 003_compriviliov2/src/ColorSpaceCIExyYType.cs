@@ -1,7 +1,7 @@
 /*
  * Wraps one native CIE xyY colour object and forwards each read, write, copy and reset to a
  * CxFModulePINVOKE entry point, passing the stored handle. Ownership is fixed at construction: the
- * public constructors own what they create, while clone and the tristimulus accessors return
+ * public constructors and clone own what they create, while the tristimulus accessors return
  * non-owning wrappers. Most setters report problems only through the returned elmx_error. The copy
  * constructor, swap, set_Name and assign also rethrow exceptions that the native side left
  * pending.
@@ -63,7 +63,7 @@ public class ColorSpaceCIExyYType : ColorSpaceType {
   }
 
   /// <summary>
-  /// The clone is wrapped with ownership off, so disposing the returned object does not delete the
+  /// The clone is wrapped with ownership on, so disposing the returned object deletes the
   /// native copy. A zero pointer gives null.
   /// </summary>
   public override ColorSpaceType clone() {

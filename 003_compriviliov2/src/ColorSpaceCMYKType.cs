@@ -62,7 +62,7 @@ public class ColorSpaceCMYKType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Null for a zero pointer; the clone's wrapper is created with ownership false.
+  /// Null for a zero pointer; the clone's wrapper is created with ownership true.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceCMYKType_clone(swigCPtr);

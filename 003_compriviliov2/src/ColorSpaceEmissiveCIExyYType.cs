@@ -19,8 +19,8 @@ public class ColorSpaceEmissiveCIExyYType : ColorSpaceType {
   private HandleRef swigCPtr;
 
   /// <summary>
-  /// cMemoryOwn decides whether Dispose deletes the native object; wrappers made by clone or by the
-  /// getters pass false.
+  /// cMemoryOwn decides whether Dispose deletes the native object; clone passes true, while
+  /// wrappers made by the getters pass false.
   /// </summary>
   internal ColorSpaceEmissiveCIExyYType(IntPtr cPtr, bool cMemoryOwn) : base(CxFModulePINVOKE.ColorSpaceEmissiveCIExyYTypeUpcast(cPtr), cMemoryOwn)
 {
@@ -65,7 +65,7 @@ public class ColorSpaceEmissiveCIExyYType : ColorSpaceType {
 
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveCIExyYType_clone(swigCPtr);
-    // A zero pointer gives null; otherwise the wrapper is created with cMemoryOwn false.
+    // A zero pointer gives null; otherwise the wrapper is created with cMemoryOwn true.
     ColorSpaceEmissiveCIExyYType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceEmissiveCIExyYType(cPtr, true);
     return ret;
   }

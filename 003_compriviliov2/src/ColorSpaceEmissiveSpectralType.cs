@@ -53,7 +53,7 @@ public class ColorSpaceEmissiveSpectralType : ColorSpaceType {
 
   /// <summary>
   /// Declared to return the base type, but the object is a ColorSpaceEmissiveSpectralType. It is
-  /// created with ownership false, so its Dispose does not delete the native copy.
+  /// created with ownership true, so its Dispose deletes the native copy.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveSpectralType_clone(swigCPtr);

@@ -63,7 +63,7 @@ public class ColorSpaceGenericType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Null for a zero native pointer; otherwise a non-owning ColorSpaceGenericType returned as
+  /// Null for a zero native pointer; otherwise an owning ColorSpaceGenericType returned as
   /// ColorSpaceType.
   /// </summary>
   public override ColorSpaceType clone() {

@@ -53,8 +53,8 @@ using System.Runtime.InteropServices;
 
     /// <summary>
     /// Returns null if the native clone gives a zero pointer. Otherwise the result is typed as
-    /// ColorSpaceHSLType but wrapped with ownership false, so disposing the returned wrapper does
-    /// not delete the native clone.
+    /// ColorSpaceHSLType and wrapped with ownership true, so disposing the returned wrapper
+    /// deletes the native clone.
     /// </summary>
     public override ColorSpaceType clone() {
         IntPtr cPtr = CxFModulePINVOKE.ColorSpaceHSLType_clone(swigCPtr);

@@ -47,7 +47,7 @@ public class ColorSpaceMunsellType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Returns the copy typed as the base ColorSpaceType. The wrapper does not own it, and a zero
+  /// Returns the copy typed as the base ColorSpaceType. The wrapper owns it, and a zero
   /// native pointer gives null.
   /// </summary>
   public override ColorSpaceType clone() {

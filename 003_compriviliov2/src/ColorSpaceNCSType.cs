@@ -55,8 +55,8 @@ public class ColorSpaceNCSType : ColorSpaceType {
 
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceNCSType_clone(swigCPtr);
-    // A zero pointer gives null; otherwise the clone is wrapped without ownership, so disposing it
-    // does not free it natively.
+    // A zero pointer gives null; otherwise the clone is wrapped with ownership, so disposing it
+    // frees it natively.
     ColorSpaceNCSType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceNCSType(cPtr, true);
     return ret;
   }

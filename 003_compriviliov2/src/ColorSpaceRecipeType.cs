@@ -58,7 +58,7 @@ public class ColorSpaceRecipeType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Override that returns the recipe wrapper through the base type; the result is non-owning, or
+  /// Override that returns the recipe wrapper through the base type; the result is owning, or
   /// null for a zero pointer.
   /// </summary>
   public override ColorSpaceType clone() {

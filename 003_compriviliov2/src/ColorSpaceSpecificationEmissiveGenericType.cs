@@ -3,9 +3,9 @@
  * illumination options, field of view, ASTM table, gamma and density status. Each field is reached
  * through get, set or assign, isset and unset calls. Text fields come back as native BSTR strings
  * that are copied into managed strings and then freed. Three of these fields also have enum forms
- * whose integer values cross to native code unchanged. Child objects and clones come back as
- * wrappers that do not own their native memory, and the base wrapper holds the upcast pointer and
- * the ownership flag.
+ * whose integer values cross to native code unchanged. Child objects come back as wrappers that
+ * do not own their native memory, clones as wrappers that own theirs, and the base wrapper holds
+ * the upcast pointer and the ownership flag.
  */
 namespace com.privilio.v2 {
     using System.Runtime.InteropServices;
@@ -55,8 +55,8 @@ namespace com.privilio.v2 {
             // The native side returns the copy; a zero pointer yields null rather than a wrapper
             // around nothing.
             global::System.IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationEmissiveGenericType_clone(swigCPtr);
-            // The wrapper is created with ownership set to false, so disposing or finalizing it
-            // never deletes the native copy.
+            // The wrapper is created with ownership set to true, so disposing or finalizing it
+            // deletes the native copy.
             ColorSpaceSpecificationEmissiveGenericType ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorSpaceSpecificationEmissiveGenericType(cPtr, true);
             return ret;
         }

@@ -71,7 +71,7 @@ public class ColorSpaceSpecificationEmissiveTristimulusType : ColorSpaceSpecific
   }
 
   /// <summary>
-  /// The copy is wrapped with ownership false, so this class's Dispose will not free it, and a zero
+  /// The copy is wrapped with ownership true, so this class's Dispose will free it, and a zero
   /// pointer yields null. The result is typed as the base specification, so callers must downcast
   /// to reach the tristimulus members.
   /// </summary>

@@ -53,7 +53,7 @@ public class ColorSpaceSpecificationSpectrumGenericType : ColorSpaceSpecificatio
   /// <summary>
   /// The declared return type is the base type, but the object returned is a
   /// ColorSpaceSpecificationSpectrumGenericType. A zero native result gives null, and the wrapper
-  /// is built with ownership false, so its Dispose never deletes the clone.
+  /// is built with ownership true, so its Dispose deletes the clone.
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationSpectrumGenericType_clone(swigCPtr);

@@ -75,7 +75,7 @@ public class ColorSpaceSpecificationSpectrumTristimulusType : ColorSpaceSpecific
 
   /// <summary>
   /// Returns null when the native clone yields a zero pointer; otherwise the wrapper is created
-  /// with ownership false, so disposing it does not free the copy.
+  /// with ownership true, so disposing it frees the copy.
   /// </summary>
   public override ColorSpaceSpecificationType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpecificationSpectrumTristimulusType_clone(swigCPtr);

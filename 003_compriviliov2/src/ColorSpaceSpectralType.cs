@@ -73,7 +73,7 @@ public class ColorSpaceSpectralType : ColorSpaceType {
 
   /// <summary>
   /// Returns null when the native clone yields a zero pointer; otherwise the result is a
-  /// ColorSpaceSpectralType typed as ColorSpaceType and built with ownership false.
+  /// ColorSpaceSpectralType typed as ColorSpaceType and built with ownership true.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSpectralType_clone(swigCPtr);

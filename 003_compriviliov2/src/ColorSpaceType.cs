@@ -71,7 +71,7 @@ public class ColorSpaceType : IDisposable {
 
   public virtual ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceType_clone(swigCPtr);
-    // Non-owning wrapper, or null for a zero pointer; clone is virtual so derived types return
+    // Owning wrapper, or null for a zero pointer; clone is virtual so derived types return
     // their own wrapper.
     ColorSpaceType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceType(cPtr, true);
     return ret;

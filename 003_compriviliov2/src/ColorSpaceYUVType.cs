@@ -60,7 +60,7 @@ public class ColorSpaceYUVType : ColorSpaceType {
   }
 
   /// <summary>
-  /// The returned wrapper is created with ownership false, so its Dispose never deletes the cloned
+  /// The returned wrapper is created with ownership true, so its Dispose deletes the cloned
   /// native object. A zero pointer from the native side comes back as null.
   /// </summary>
   public override ColorSpaceType clone() {

@@ -1,8 +1,8 @@
 /*
  * Lets .NET code work with a native six-ink color space record. Each wrapper holds a handle to a
  * native object, and every getter, setter and list operation forwards to a CxFModulePINVOKE call
- * on that handle. Objects made by the public constructors own their native memory and free it in
- * Dispose or the finalizer. Wrappers returned by clone and by the get_, back_ and assign_ methods
+ * on that handle. Objects made by the public constructors and by clone own their native memory
+ * and free it in Dispose or the finalizer. Wrappers returned by the get_, back_ and assign_ methods
  * are made with ownership false, so disposing them never deletes native data. Setters report
  * status as an elmx_error, and the copy constructor, swap, set_Name and the assign_ methods also
  * rethrow any pending native exception.
@@ -76,7 +76,7 @@ public class ColorSpaceZENVIRAHexachromeType :  ColorSpaceType {
 
   /// <summary>
   /// Returns null when the native clone yields a zero pointer. The wrapper is made with ownership
-  /// false, so its Dispose never calls the native delete.
+  /// true, so its Dispose calls the native delete.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceZENVIRAHexachromeType_clone(swigCPtr);

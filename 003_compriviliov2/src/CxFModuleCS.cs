@@ -89,7 +89,7 @@ public class ColorSpaceZENVIRAType : ColorSpaceType {
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceZENVIRAType_clone(swigCPtr);
-    // The wrapper is built with ownership false, so disposing it never calls the native delete; a
+    // The wrapper is built with ownership true, so disposing it calls the native delete; a
     // null native result gives null.
     ColorSpaceZENVIRAType ret = (cPtr == IntPtr.Zero) ? null : new ColorSpaceZENVIRAType(cPtr, true);
     return ret;
@@ -478,7 +478,7 @@ public class ColorSpaceEmissiveGenericType : ColorSpaceType {
   }
 
   /// <summary>
-  /// Native copy returned behind the base type and wrapped with ownership false.
+  /// Native copy returned behind the base type and wrapped with ownership true.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveGenericType_clone(swigCPtr);

@@ -3,8 +3,8 @@
  * a native object and forwards its methods to matching CxFModulePINVOKE entry points, passing that
  * handle first. Derived wrappers give an upcast pointer to their base constructor and keep the
  * derived pointer for their own calls, so both levels address one native object. The swigCMemOwn
- * flag decides ownership: public constructors here pass true, while wrappers built from getters,
- * ns_map and clone are created with false. Copy constructors, swap, and string or object setters
+ * flag decides ownership: public constructors and clone here pass true, while wrappers built from
+ * getters and ns_map are created with false. Copy constructors, swap, and string or object setters
  * are followed by a SWIGPendingException check that rethrows any exception recorded by native
  * code; most other operations report status through an elmx_error return.
  */
@@ -578,7 +578,7 @@ public class FunctionMeanDEType : FunctionType {
 
   /// <summary>
   /// Declared to return FunctionType, but the object is always a FunctionMeanDEType, or null when
-  /// native code gives a zero pointer. The wrapper is created with ownership false.
+  /// native code gives a zero pointer. The wrapper is created with ownership true.
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionMeanDEType_clone(swigCPtr);
@@ -674,7 +674,7 @@ public class FunctionAverageStdDevAType : FunctionType {
   }
 
   /// <summary>
-  /// Returns null on a zero native pointer; otherwise the wrapper is built with ownership false,
+  /// Returns null on a zero native pointer; otherwise the wrapper is built with ownership true,
   /// like the other clone methods here.
   /// </summary>
   public override FunctionType clone() {

@@ -1,8 +1,8 @@
 /*
  * Wraps native objects for one RGB colour space so .NET callers can build, copy, read and set its
  * values and load or save it. Each wrapper holds a HandleRef to its native object and an ownership
- * flag. An object created with ownership, as the public constructors do, deletes its native object
- * on Dispose or finalization; objects returned by getters, clone and ns_map only point at theirs.
+ * flag. An object created with ownership, as the public constructors and clone do, deletes its native
+ * object on Dispose or finalization; objects returned by getters and ns_map only point at theirs.
  * Setters return an elmx_error status, and those taking strings or objects also rethrow any
  * pending exception raised during the native call. ColorSpaceAdobeRGB adds file and memory loading
  * and saving on top of the accessors it inherits.
@@ -69,7 +69,7 @@ public class ColorSpaceAdobeRGBType : ColorSpaceType {
   }
 
   /// <summary>
-  /// The returned wrapper is built with ownership false, so its Dispose does not delete the native
+  /// The returned wrapper is built with ownership true, so its Dispose deletes the native
   /// object; a zero pointer from the native side gives null.
   /// </summary>
   public override ColorSpaceType clone() {

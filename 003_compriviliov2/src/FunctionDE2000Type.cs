@@ -53,7 +53,7 @@ public class FunctionDE2000Type : FunctionType {
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionDE2000Type_clone(swigCPtr);
     // A zero native pointer gives null; otherwise the result is a FunctionDE2000Type returned
-    // through the FunctionType signature and created with ownership false.
+    // through the FunctionType signature and created with ownership true.
     FunctionDE2000Type ret = (cPtr == IntPtr.Zero) ? null : new FunctionDE2000Type(cPtr, true);
     return ret;
   }

@@ -51,7 +51,7 @@ public class FunctionDE94Type : FunctionType {
   }
 
   /// <summary>
-  /// Returns null for a zero native pointer. Otherwise it returns a non-owning wrapper typed as
+  /// Returns null for a zero native pointer. Otherwise it returns an owning wrapper typed as
   /// FunctionDE94Type but returned as FunctionType.
   /// </summary>
   public override FunctionType clone() {

@@ -54,8 +54,8 @@ namespace com.privilio.v2 {
 
     public override FunctionType clone() {
       IntPtr cPtr = CxFModulePINVOKE.FunctionDEcmcType_clone(swigCPtr);
-      // The clone is wrapped with ownership false, so disposing the returned object leaves the
-      // native clone in place. A zero native pointer gives null.
+      // The clone is wrapped with ownership true, so disposing the returned object deletes the
+      // native clone. A zero native pointer gives null.
       FunctionDEcmcType ret = (cPtr == IntPtr.Zero) ? null : new FunctionDEcmcType(cPtr, true);
       return ret;
     }

@@ -3,7 +3,7 @@
  * an indexed list of Parameters elements. Each member forwards its held native pointer to a
  * matching CxFModulePINVOKE call; element accessors hand back non-owning wrappers, while the list
  * itself is grown, shrunk, cleared and measured through index-based calls. Objects made by the
- * public constructors own their native object and delete it in Dispose; clones do not.
+ * public constructors own their native object and delete it in Dispose; so do clones.
  */
 namespace com.privilio.v2 {
 using System;
@@ -44,7 +44,7 @@ public class FunctionGenericType : FunctionType {
   }
 
   /// <summary>
-  /// The returned clone has ownership false, so disposing it never deletes the native copy; a zero
+  /// The returned clone has ownership true, so disposing it deletes the native copy; a zero
   /// pointer gives null.
   /// </summary>
   public override FunctionType clone() {

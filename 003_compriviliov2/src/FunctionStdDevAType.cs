@@ -47,7 +47,7 @@ public class FunctionStdDevAType : FunctionType {
 
   /// <summary>
   /// Returns null when the native clone gives a zero pointer. Otherwise it returns a wrapper
-  /// created with ownership false, so disposing it does not delete the native copy.
+  /// created with ownership true, so disposing it deletes the native copy.
   /// </summary>
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevAType_clone(swigCPtr);

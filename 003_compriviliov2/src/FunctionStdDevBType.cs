@@ -60,7 +60,7 @@ public class FunctionStdDevBType : FunctionType {
 
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevBType_clone(swigCPtr);
-    // The clone is wrapped with cMemoryOwn false, so disposing the returned wrapper never frees
+    // The clone is wrapped with cMemoryOwn true, so disposing the returned wrapper frees
     // the native copy. A zero pointer from native code yields null.
     FunctionStdDevBType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevBType(cPtr, true);
     return ret;

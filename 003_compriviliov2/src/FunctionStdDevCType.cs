@@ -52,7 +52,7 @@ public class FunctionStdDevCType : FunctionType {
 
   public override FunctionType clone() {
     global::System.IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevCType_clone(swigCPtr);
-    // The clone wrapper is made with ownership false, so disposing it does not delete the native
+    // The clone wrapper is made with ownership true, so disposing it deletes the native
     // copy; a zero pointer from the native side yields null.
     FunctionStdDevCType ret = (cPtr == global::System.IntPtr.Zero) ? null : new FunctionStdDevCType(cPtr, true);
     return ret;

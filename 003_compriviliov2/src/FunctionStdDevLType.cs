@@ -50,7 +50,7 @@ public class FunctionStdDevLType : FunctionType {
 
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevLType_clone(swigCPtr);
-    // A zero native pointer gives null; otherwise the clone wrapper does not own its native
+    // A zero native pointer gives null; otherwise the clone wrapper owns its native
     // object.
     FunctionStdDevLType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevLType(cPtr, true);
     return ret;

@@ -52,8 +52,8 @@ public class FunctionStdDevZType : FunctionType {
 
   public override FunctionType clone() {
     IntPtr cPtr = CxFModulePINVOKE.FunctionStdDevZType_clone(swigCPtr);
-    // The clone is wrapped without ownership, so disposing the returned object leaves the native
-    // clone in place; a zero pointer yields null.
+    // The clone is wrapped with ownership, so disposing the returned object deletes the native
+    // clone; a zero pointer yields null.
     FunctionStdDevZType ret = (cPtr == IntPtr.Zero) ? null : new FunctionStdDevZType(cPtr, true);
     return ret;
   }

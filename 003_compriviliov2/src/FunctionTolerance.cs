@@ -54,7 +54,7 @@ public class FunctionTolerance : FunctionType {
   }
 
   /// <summary>
-  /// The result wraps the native copy with ownership false, so disposing it never calls
+  /// The result wraps the native copy with ownership true, so disposing it calls
   /// delete_FunctionTolerance; a zero pointer from the native side yields null.
   /// </summary>
   public override FunctionType clone() {

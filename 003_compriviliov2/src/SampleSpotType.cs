@@ -2,8 +2,8 @@
  * Wraps a native spot sample object so managed code can copy, swap, clone and reset it and reach
  * its Specification. The wrapper keeps its own typed handle, while the SampleType base holds the
  * upcast pointer and the ownership flag. Dispose deletes through this class's own native call and
- * then lets the base clear its state. Objects handed back by get_Specification,
- * assign_Specification and clone wrap native pointers with ownership set to false.
+ * then lets the base clear its state. Objects handed back by get_Specification
+ * and assign_Specification wrap native pointers with ownership set to false, clone with true.
  */
 namespace com.privilio.v2 {
 

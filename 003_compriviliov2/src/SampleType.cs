@@ -54,7 +54,7 @@ public class SampleType : IDisposable {
   }
 
   /// <summary>
-  /// Virtual so derived wrappers return their own copies. The result here is built without
+  /// Virtual so derived wrappers return their own copies. The result here is built with
   /// ownership, and a zero pointer becomes null.
   /// </summary>
   public virtual SampleType clone() {

@@ -49,8 +49,8 @@ public class SubstrateGenericType : SubstrateType {
 
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateGenericType_clone(swigCPtr);
-    // A zero pointer yields null; otherwise the copy is wrapped with ownership false, so Dispose
-    // on it does not delete the native clone.
+    // A zero pointer yields null; otherwise the copy is wrapped with ownership true, so Dispose
+    // on it deletes the native clone.
     SubstrateGenericType ret = (cPtr == IntPtr.Zero) ? null : new SubstrateGenericType(cPtr, true);
     return ret;
   }

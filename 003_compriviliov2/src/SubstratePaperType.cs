@@ -46,7 +46,7 @@ public class SubstratePaperType : SubstrateType {
   }
 
   /// <summary>
-  /// The copy is wrapped with ownership false and typed as SubstrateType, so callers downcast; a
+  /// The copy is wrapped with ownership true and typed as SubstrateType, so callers downcast; a
   /// zero pointer yields null.
   /// </summary>
   public override SubstrateType clone() {

@@ -3,8 +3,8 @@
  * fields that each have isset and unset companions, and lets callers copy, swap, clone and reset
  * it. Instance methods pass the handle in swigCPtr to CxFModulePINVOKE. The base SubstrateType
  * receives an upcast form of the same pointer, so both levels address one native object. Ownership
- * is held in the inherited swigCMemOwn flag: public constructors create owned objects, while clone
- * results are not owned.
+ * is held in the inherited swigCMemOwn flag: public constructors create owned objects, and clone
+ * results are owned too.
  */
 namespace com.privilio.v2 {
 
@@ -39,7 +39,7 @@ public class SubstratePlasticType : SubstrateType {
 
   public override SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstratePlasticType_clone(swigCPtr);
-    // The wrapper is built with cMemoryOwn false, so disposing it deletes nothing; a zero pointer
+    // The wrapper is built with cMemoryOwn true, so disposing it deletes the copy; a zero pointer
     // returns null.
     SubstratePlasticType ret = (cPtr == IntPtr.Zero) ? null : new SubstratePlasticType(cPtr, true);
     return ret;

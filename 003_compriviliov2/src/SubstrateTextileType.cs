@@ -53,7 +53,7 @@ public class SubstrateTextileType : SubstrateType {
   }
 
   /// <summary>
-  /// The copy is wrapped with ownership false, so this class's Dispose will not delete it. A zero
+  /// The copy is wrapped with ownership true, so this class's Dispose will delete it. A zero
   /// pointer comes back as null.
   /// </summary>
   public override SubstrateType clone() {

@@ -2,8 +2,8 @@
  * Exposes a native tile substrate record with two optional fields, a numeric tile weight and a
  * text tile type, each read, written, tested and cleared through native calls on the handle in
  * swigCPtr. The string setter, copy constructor and swap rethrow any exception left pending by
- * native code, and the numeric setter reports only through its error code. clone returns a
- * non-owning wrapper, and Dispose deletes the native object only while the ownership flag is set.
+ * native code, and the numeric setter reports only through its error code. clone returns an
+ * owning wrapper, and Dispose deletes the native object only while the ownership flag is set.
  */
 #pragma warning disable 1591
 
@@ -58,7 +58,7 @@ public class SubstrateTileType : SubstrateType {
   }
 
   /// <summary>
-  /// The copy is wrapped without ownership, so disposing the result does not delete it; a zero
+  /// The copy is wrapped with ownership, so disposing the result deletes it; a zero
   /// pointer gives null.
   /// </summary>
   public override SubstrateType clone() {

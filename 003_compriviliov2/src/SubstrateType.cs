@@ -47,7 +47,7 @@ public class SubstrateType : IDisposable {
 
   /// <summary>
   /// Virtual, so derived wrappers return their own type; a zero pointer gives null, otherwise the
-  /// wrapper is created without ownership.
+  /// wrapper is created with ownership.
   /// </summary>
   public virtual SubstrateType clone() {
     IntPtr cPtr = CxFModulePINVOKE.SubstrateType_clone(swigCPtr);

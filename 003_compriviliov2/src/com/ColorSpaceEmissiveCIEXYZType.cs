@@ -63,7 +63,7 @@ public class ColorSpaceEmissiveCIEXYZType : ColorSpaceType {
   }
 
   /// <summary>
-  /// A zero native pointer gives null; any other result is wrapped without ownership.
+  /// A zero native pointer gives null; any other result is wrapped with ownership.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceEmissiveCIEXYZType_clone(swigCPtr);

@@ -21,7 +21,7 @@ public class ColorSpaceSRGBType : ColorSpaceType {
   private HandleRef swigCPtr;
 
   /// <summary>
-  /// cMemoryOwn is true when this wrapper created the native object. It is false for wrappers made
+  /// cMemoryOwn is true when this wrapper created the native object. It is also true for wrappers made
   /// by clone, and only an owning wrapper deletes the object in Dispose.
   /// </summary>
   internal ColorSpaceSRGBType(IntPtr cPtr, bool cMemoryOwn) : base(CxFModulePINVOKE.ColorSpaceSRGBTypeUpcast(cPtr), cMemoryOwn) {
@@ -77,7 +77,7 @@ public class ColorSpaceSRGBType : ColorSpaceType {
 
   /// <summary>
   /// Returns null when the native clone yields a zero pointer. Otherwise the wrapper is built
-  /// non-owning, so disposing it does not delete the copy.
+  /// owning, so disposing it deletes the copy.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceSRGBType_clone(swigCPtr);

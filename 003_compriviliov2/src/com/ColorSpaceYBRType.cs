@@ -56,7 +56,7 @@ public class ColorSpaceYBRType : ColorSpaceType {
 
   /// <summary>
   /// Returns null when the native clone yields a zero pointer. Otherwise the wrapper is created
-  /// with ownership false, so disposing it does not delete the native clone.
+  /// with ownership true, so disposing it deletes the native clone.
   /// </summary>
   public override ColorSpaceType clone() {
     IntPtr cPtr = CxFModulePINVOKE.ColorSpaceYBRType_clone(swigCPtr);
