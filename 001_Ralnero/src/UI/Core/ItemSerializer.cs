@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Ralnero.ObjectModel;
 using Ralnero.UI.ObjectModel;
@@ -15,7 +17,7 @@ namespace Ralnero.UI.Core
 
         public ItemSerializer()
         {
-            _formatter = new BinaryFormatter();
+            _formatter = new BinaryFormatter { Binder = new ItemTypeBinder() };
         }
 
         #region Write methods
@@ -76,5 +78,25 @@ namespace Ralnero.UI.Core
         }
 
         #endregion
+
+        /// <summary>
+        /// Lets the formatter create only the types of the item tree (and arrays of them), so that a
+        /// file can't make it build any other type.
+        /// </summary>
+        private class ItemTypeBinder : SerializationBinder
+        {
+            private static readonly Type[] ItemTypes =
+                { typeof(IItem), typeof(ContainerItem), typeof(ContainerTypes), typeof(PaletteItem), typeof(ImagePaletteItem) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = typeof(IItem).Assembly.GetType(typeName);
+                if (type == null || !ItemTypes.Contains(type.IsArray ? type.GetElementType() : type))
+                {
+                    throw new SerializationException("The item file holds a type that is not an item: " + typeName);
+                }
+                return type;
+            }
+        }
     }
 }
