@@ -152,6 +152,7 @@ namespace Ralnero.UI.Command
                 ProfileUtility.CMYK_PROFILE_PATH, ProfileUtility.RGB_PROFILE_PATH, new UnicodeDeterminer());
 
             var currentDirectory = Environment.CurrentDirectory;
+            var printQueued = false;
 
             try
             {
@@ -169,7 +170,7 @@ namespace Ralnero.UI.Command
 
                         var profilePath = profileChooserDialog.ProfilePath;
 
-                        System.Threading.ThreadPool.QueueUserWorkItem(o =>
+                        printQueued = System.Threading.ThreadPool.QueueUserWorkItem(o =>
                         {
                             try
                             {
@@ -178,6 +179,10 @@ namespace Ralnero.UI.Command
                             catch (ApplicationException exc)
                             {
                                 profileChooserDialog.Dispatcher.SafeDispatch(new Action(() => ShowPrintException(exc)));
+                            }
+                            finally
+                            {
+                                Environment.CurrentDirectory = currentDirectory;
                             }
                         });
                     }
@@ -189,7 +194,11 @@ namespace Ralnero.UI.Command
             }
             finally
             {
-                Environment.CurrentDirectory = currentDirectory;
+                // a queued print puts the directory back itself when it is done
+                if (!printQueued)
+                {
+                    Environment.CurrentDirectory = currentDirectory;
+                }
             }
         }
 
