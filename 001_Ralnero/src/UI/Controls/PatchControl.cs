@@ -43,7 +43,7 @@ namespace Ralnero.UI.Controls
             "ListenForPatchChanges",
             typeof(bool),
             typeof(PatchControl),
-            new PropertyMetadata(false));
+            new PropertyMetadata(false, OnListenForPatchChangesChanged));
 
         public static DependencyProperty PatchCornerRadiusProperty = DependencyProperty.Register(
             "PatchCornerRadius",
@@ -68,6 +68,10 @@ namespace Ralnero.UI.Controls
         {
             _patchPainter = new PatchPainter();
             _patchBrushConverter = new ConverterFactory().CreatePatchBrushConverter();
+
+            // a control out of the view stops listening, so the patch does not keep it alive
+            Loaded += (sender, e) => ListenToPatch(Patch, ListenForPatchChanges);
+            Unloaded += (sender, e) => ListenToPatch(Patch, false);
         }
 
         protected override void OnRender(DrawingContext drawingContext)
@@ -109,7 +113,7 @@ namespace Ralnero.UI.Controls
             PatchControl patchControl = (PatchControl)d;
 
             patchControl.InvalidateVisual();
-            if (patchControl.ListenForPatchChanges)
+            if (patchControl.ListenForPatchChanges && patchControl.IsLoaded)
             {
                 if (e.OldValue != null)
                 {
@@ -121,6 +125,24 @@ namespace Ralnero.UI.Controls
                 {
                     Patch newValue = e.NewValue as Patch;
                     newValue.PropertyChanged += new PropertyChangedEventHandler(patchControl.OnPatchChanged);
+                }
+            }
+        }
+
+        static void OnListenForPatchChangesChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            PatchControl patchControl = (PatchControl)d;
+            patchControl.ListenToPatch(patchControl.Patch, (bool)e.NewValue && patchControl.IsLoaded);
+        }
+
+        void ListenToPatch(Patch patch, bool listen)
+        {
+            if (patch != null)
+            {
+                patch.PropertyChanged -= new PropertyChangedEventHandler(OnPatchChanged);
+                if (listen)
+                {
+                    patch.PropertyChanged += new PropertyChangedEventHandler(OnPatchChanged);
                 }
             }
         }
