@@ -70,7 +70,7 @@ namespace Ralnero.Core.Serialization
 			if(utcOffset.Hours == 0)
 				cDate.set_is_utc(true);
 			else
-				cDate.set_offset(utcOffset.Hours, (uint)utcOffset.Minutes);
+				cDate.set_offset(utcOffset.Hours, (uint)Math.Abs(utcOffset.Minutes));
 
 			return cDate;
 		}
